@@ -4,6 +4,7 @@
 set -e
 cd "$(dirname "$0")"
 dotnet build PeltaRo.slnx -v q -nologo
+stubs/start.sh
 cp stubs/msiexec/bin/Debug/net48/msiexec.exe /msiexec.exe
 export MONO_IOMAP=all
 runner=~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe

@@ -3,6 +3,7 @@
 // start, to the file named by MSIEXEC_LOG (default /tmp/msiexec.log).
 using System;
 using System.IO;
+using System.Threading;
 
 namespace MsiexecStub
 {
@@ -12,7 +13,19 @@ namespace MsiexecStub
         {
             var log = Environment.GetEnvironmentVariable("MSIEXEC_LOG");
             if (string.IsNullOrEmpty(log)) log = "/tmp/msiexec.log";
-            File.AppendAllText(log, string.Join(" ", args) + Environment.NewLine);
+            // Several starts may write at once; a start that finds the file in use waits its turn.
+            for (var attempt = 0; ; attempt++)
+            {
+                try
+                {
+                    File.AppendAllText(log, string.Join(" ", args) + Environment.NewLine);
+                    return;
+                }
+                catch (IOException) when (attempt < 100)
+                {
+                    Thread.Sleep(50);
+                }
+            }
         }
     }
 }
