@@ -29,3 +29,6 @@ if ! { [ -f $certs/server.key ] && cmp -s $certs/ca.crt $trusted; }; then
     cp $certs/ca.crt $trusted
     update-ca-certificates >/dev/null
 fi
+
+# The desktop opener stand-in: records what Process.Start hands to xdg-open.
+install -m 755 stubs/xdg-open/xdg-open /usr/local/bin/xdg-open

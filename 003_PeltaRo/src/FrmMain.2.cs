@@ -12,7 +12,6 @@ using System.Drawing;
 using drameVan;
 
 using WebServices.ZenreZo;
-using WebServices.Transactions;
 
 using UpdateChecker;
 

@@ -6,20 +6,16 @@ using PeltaRo.Support;
 using WebServices.ZenreZo;
 using drameVan;
 using FileHelpers;
-using FileHelpers.RunTime;
+using FileHelpers.Dynamic;
+using FileHelpers.Events;
 using Gui.Wizard;
 using System.Collections.Generic;
 using UpdateChecker;
-using RDLicensing;
-using PeltaRo.Forms;
-using PeltaRo.Support.ConfigurationForm;
 using System.ComponentModel;
 using System.IO;
 using System.Media;
 using System.Text;
-using SmartComposerDocSender.Support;
 using System.Threading;
-using WebSCWServices.SureClose;
 using System.Data;
 
 namespace PeltaRo
@@ -109,7 +105,7 @@ namespace PeltaRo
 					if (_city.Length > 0) exportfilerequest.City = _city;
 					if (_st.Length > 0) exportfilerequest.State = _st;
 					if (_zip.Length > 0) exportfilerequest.Zip = _zip;
-					if (_fname.Length > 0) exportfilerequest.PartyLastName = _fname;
+					if (_fname.Length > 0) exportfilerequest.PartyFirstName = _fname;
 					if (_lname.Length > 0) exportfilerequest.PartyLastName = _lname;
 					if (_company.Length > 0) exportfilerequest.CompanyName = _company;
 
@@ -443,12 +439,12 @@ namespace PeltaRo
 			return columnHeadings;
 		}
 
-		private static void BeforeEvent(EngineBase engine, BeforeReadRecordEventArgs e)
+		private static void BeforeEvent(EngineBase engine, BeforeReadEventArgs<object> e)
 		{
 			// Lines holding only whitespace are skipped rather than read as records of empty
 			// fields.
 			if (e.RecordLine.Trim().Length < 1)
-				((BeforeReadRecordEventArgs<object>)e).SkipThisRecord = true;
+				((BeforeReadEventArgs<object>)e).SkipThisRecord = true;
 		}
 
 		/// <summary>
@@ -547,12 +543,8 @@ namespace PeltaRo
 
 		#endregion
 
-		private List<ExportFileResults> Iresults { get; set; }
-		private List<ExportFileResults> Failedresults { get; set; }
 		private int Semcount { get; set; }
 
-		private Queue<ExportFileResults> Projectslist { get; set; }
-		private List<Thread> Tlist { get; set; }
 		private int Fcount { get; set; }
 
 		/// <summary>

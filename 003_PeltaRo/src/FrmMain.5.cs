@@ -9,10 +9,8 @@ using System.Text.RegularExpressions;
 using System.IO;
 using PeltaRo.Support;
 using System.ServiceModel;
-using WebServices.SignatureOrders;
 using WebServices;
 using WebServices.ZenreZo;
-using ZenteRen;
 
 
 
@@ -467,7 +465,7 @@ namespace PeltaRo {
 			    var FZipCD = new ICSharpCode.SharpZipLib.Zip.FastZip {Password = textBox_CDPassword.Text};
 			    // The zip is recursive and uses no file or folder filter, so every file folder,
 			    // page and shared file in the package is included.
-			    FZipCD.CreateZip(temppath + "CDArchive.zip", _tempSaveLocation, true, null, null);
+			    FZipCD.CreateZip(temppath + "CDArchive.zip", _tempSaveLocation, true, (string)null, (string)null);
 
 
 

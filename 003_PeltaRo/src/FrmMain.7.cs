@@ -8,20 +8,9 @@ using System.Net;
 using System.ServiceModel;
 using System.Text;
 using System.Windows.Forms;
-using KP.KP_Simio;
 using Gui.Wizard;
 using RocketDivision.StarBurnX;
-using StarBurnX;
 using WebServices.ZenreZo;
-using WebServices.ZenreZo.Enumerations;
-using WebServices.ZenreZo.Parameters;
-using WebServices.ZenreZo.Requests;
-using WebServices.ZenreZo.Responses;
-using WebServices.ZenreZo.Support;
-using WebServices.ZenreZo.TypeMapping;
-using WebServices.ZenreZo.TypeMapping.Actions;
-using WebServices.ZenreZo.ViewPdf;
-using StatusItems = WebServices.ZenreZo.Enumerations.StatusItems;
 using drameVan;
 
 namespace PeltaRo
@@ -172,6 +161,5 @@ namespace PeltaRo
 
         private static readonly List<string> FoundFdfList = new List<string>();
 
-        private delegate void DelegateEnableform(bool b);
     }
 }

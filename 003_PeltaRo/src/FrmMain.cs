@@ -9,10 +9,8 @@ using System.Threading;
 using System.Windows.Forms;
 using drameVan;
 using FileHelpers;
-using FileHelpers.ErrorHandling;
 using Gui.Wizard;
 using ICSharpCode.SharpZipLib.Zip;
-using RocketDivision.StarBurnX.Interop2;
 using UpdateChecker;
 
 namespace PeltaRo
@@ -193,7 +191,6 @@ namespace PeltaRo
         private int _totalDoctoDownloadCount;
         private int _totalDoctoDownloadDownloadedCount;
 
-        private List<ExportFileResults> _exportFileResults;
         private List<ExportFileResults> _exportFileResultsDone;
         private int _exportFileResultsCount;
         /// <summary>

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using FileHelpers;
 using Gui.Wizard;
-using PeltaRo.bZenreZoExportWebService;
 using PeltaRo.Properties;
 using UpdateChecker;
 
