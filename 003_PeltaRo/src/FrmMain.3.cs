@@ -491,9 +491,10 @@ namespace PeltaRo
 		{
 			try
 			{
-				// The count is of selected cells, not rows. It only gates whether a download
-				// starts; the rows themselves come from SelectedRows.
-				int numberOfSelectedTransactions = dataGridView_SearchResults.GetCellCount(DataGridViewElementStates.Selected);
+				// The count only gates whether a download starts; the rows themselves come from
+				// SelectedRows. Rows are counted, since Mono marks no cell of a selected row as
+				// selected.
+				int numberOfSelectedTransactions = dataGridView_SearchResults.Rows.GetRowCount(DataGridViewElementStates.Selected);
 
 				if (numberOfSelectedTransactions > 0)
 				{

@@ -17,6 +17,7 @@ namespace PeltaRo
         {
             var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 40, FlowDirection = FlowDirection.RightToLeft };
             var close = new Button { Text = "&Close", DialogResult = DialogResult.Cancel };
+            close.Click += (s, e) => Close();
             var download = new Button { Text = "&Download", Width = 100 };
             download.Click += DownloadClick;
             buttons.Controls.Add(close);

@@ -99,8 +99,10 @@ namespace Gui.Wizard
             {
                 if (_pageHost.Controls.Contains(page)) continue;
                 page.Dock = DockStyle.Fill;
-                page.Visible = false;
                 _pageHost.Controls.Add(page);
+                // Every page is made once, so its controls work before it is first shown.
+                page.CreateControl();
+                page.Visible = false;
             }
             if (_current == null && Pages.Count > 0) Activate(Pages[0]);
         }
