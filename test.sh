@@ -10,6 +10,6 @@ export MONO_IOMAP=all
 runner=~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe
 status=0
 for dll in tests/*/bin/Debug/net48/*.Tests.dll; do
-    xvfb-run -a mono "$runner" "$dll" -noappdomain || status=1
+    xvfb-run -a mono "$runner" "$dll" || status=1
 done
 exit $status

@@ -37,7 +37,8 @@ namespace PeltaRo.Tests
                 Assert.Equal("+Comment - <p>Inspection <b>schedule.. : <p>Inspector arrives at 9am.<br>Seller to leave ke..; " +
                              "-PhoneCall - Called lender : Appraisal ordered &amp; paid.; +Document - Deed recorded : Recorded with the county.",
                     Checks(main.Nodes["Activities"].Nodes));
-                Assert.True(main.IsExpanded);
+                // Only the first file whose details came back is expanded.
+                Assert.Equal(new[] { true, false }, tree.Nodes.Cast<TreeNode>().Select(n => n.IsExpanded));
                 Assert.Equal("wp_resultSum", h.Page);
             });
         }

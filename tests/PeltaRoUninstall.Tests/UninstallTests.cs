@@ -13,7 +13,7 @@ namespace PeltaRoUninstall.Tests
         static string[] Run(string arguments, int expectedStarts)
         {
             var log = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".log");
-            var exe = Path.Combine(Path.GetDirectoryName(typeof(UninstallTests).Assembly.Location), "PeltaRoUninstall.exe");
+            var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PeltaRoUninstall.exe");
             var psi = new ProcessStartInfo("mono", "\"" + exe + "\" " + arguments) { UseShellExecute = false };
             psi.EnvironmentVariables["MSIEXEC_LOG"] = log;
             using (var p = Process.Start(psi)) p.WaitForExit();

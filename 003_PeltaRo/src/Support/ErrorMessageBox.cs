@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace PeltaRo.Support
@@ -47,7 +48,7 @@ namespace PeltaRo.Support
 
         public static string ShowBox(string message, string title, string details)
         {
-            var owner = Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null;
+            var owner = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.IsHandleCreated);
             if (owner != null && owner.InvokeRequired)
                 return (string)owner.Invoke(new Func<string>(() => ShowBox(message, title, details)));
             using (var box = new ErrorMessageBox(message, title, details))
