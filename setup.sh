@@ -13,13 +13,14 @@ fi
 grep -q "services.example" /etc/hosts ||
     echo "127.0.0.1 services.example updates.example tm.integration-service.example" >> /etc/hosts
 
-# A test CA that Mono trusts, and the stand-in's certificate signed by it. Keys are made here,
+# A test CA that Mono trusts (its name is new each time, since Mono keeps its trusted certificates
+# by name), and the stand-in's certificate signed by it. Keys are made here,
 # in stubs/certs, and never committed.
 certs=stubs/certs
 trusted=/usr/local/share/ca-certificates/peltaro-stand-in-ca.crt
 if ! { [ -f $certs/server.key ] && cmp -s $certs/ca.crt $trusted; }; then
     mkdir -p $certs
-    openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=PeltaRo stand-in CA" \
+    openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=PeltaRo stand-in CA $(date +%s%N)" \
         -keyout $certs/ca.key -out $certs/ca.crt 2>/dev/null
     openssl req -newkey rsa:2048 -nodes -subj "/CN=services.example" \
         -keyout $certs/server.key -out $certs/server.csr 2>/dev/null
