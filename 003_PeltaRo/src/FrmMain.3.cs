@@ -933,8 +933,6 @@ namespace PeltaRo
 							activitiestreeNode.Remove();
 						}
 
-						// Only the first file node is expanded.
-						if (currentCount < 1) fileidtreeNode.Expand();
 						currentCount = currentCount + 1;
 
 					}

@@ -47,6 +47,9 @@ namespace PeltaRo
                     if (_tv.Nodes.Count > 0)
                     {
                         panel5.Controls.Add(_tv);
+                        // Only the first file node is expanded, here on the UI thread: under Mono,
+                        // expanding a node from the worker gives the tree a window that is never shown.
+                        _tv.Nodes[0].Expand();
                         wizard1.NextEnabled = true;
                         // The handlers are attached here, after the worker has finished filling
                         // _tv, and only when it has nodes.

@@ -25,6 +25,7 @@ namespace PeltaRo.Tests
                 SearchTexas(h);
                 var tree = h.LoadDetails("123 Main", "45 Oak");
                 Assert.Same(tree, h.Get<Panel>("panel5").Controls.OfType<TreeView>().Single());
+                Assert.False(tree.InvokeRequired, "the tree's window belongs to the worker, so it is never shown");
                 Assert.Equal(new[] { "123 Main St Unit 4 Austin, TX 78701 - Closing", "45 Oak Ave Dallas, TX 75201 - Listing" },
                     tree.Nodes.Cast<TreeNode>().Select(n => n.Text).OrderBy(t => t));
                 var main = tree.Nodes.Cast<TreeNode>().Single(n => n.Text.StartsWith("123"));

@@ -202,8 +202,23 @@ namespace PeltaRo.Tests
             return Dialogs.Where(d => d.StartsWith(kind + ": ")).Select(d => d.Substring(kind.Length + 2)).ToArray();
         }
 
+        // With SCREENSHOTS set to a folder, each page the wizard shows and each dialog, before it is
+        // answered, is saved there as a picture of the screen.
+        private static readonly string Screenshots = Environment.GetEnvironmentVariable("SCREENSHOTS");
+        private static int _shots;
+        private string _shownPage;
+
+        private static void Shot(string name)
+        {
+            if (string.IsNullOrEmpty(Screenshots)) return;
+            Application.DoEvents();
+            Process.Start(new ProcessStartInfo("import", "-window root \"" + Path.Combine(Screenshots, ++_shots + "-" + name + ".png") + "\"")
+                { UseShellExecute = false }).WaitForExit();
+        }
+
         private void AnswerDialogs()
         {
+            if (Page != _shownPage) Shot(_shownPage = Page);
             foreach (var dialog in Application.OpenForms.Cast<Form>().ToArray())
             {
                 if (dialog == Form || !dialog.Visible || _answered.Contains(dialog)) continue;
@@ -217,6 +232,7 @@ namespace PeltaRo.Tests
                 if (kind == "DialogForm") kind = dialog.Text;
                 Dialogs.Add(kind + ": " + text);
                 var answer = Answer(dialog, kind + ": " + text);
+                Shot(kind);
                 // Answered from the message loop, so dialogs that the answer opens are answered too.
                 dialog.BeginInvoke(new Action(() => Press(dialog, answer)));
             }
