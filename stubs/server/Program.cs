@@ -173,7 +173,17 @@ class StandIn
                && Within((DateTime?)f["CreateDate"], r.FromFileCreateDate, r.ToFileCreateDate)
                && Within(s.FileStartDate, r.FromFileStartDate, r.ToFileStartDate)
                && Within((DateTime?)f["EndDate"], r.FromFileEndDate, r.ToFileEndDate)
-               && Within((DateTime?)f["LastModifiedDate"], r.FromFileLastModifiedDate, r.ToFileLastModifiedDate);
+               && Within((DateTime?)f["LastModifiedDate"], r.FromFileLastModifiedDate, r.ToFileLastModifiedDate)
+               && Within(s.ContractStartDate, r.FromContractOrListStartDate, r.ToContractOrListStartDate)
+               && (r.FromDocumentFiledDate == null && r.ToDocumentFiledDate == null
+                   || f["Dividers"].AsArray().SelectMany(d => d["PlaceHolders"].AsArray())
+                       .Any(h => h["Filed"] != null && Within((DateTime?)h["Filed"], r.FromDocumentFiledDate, r.ToDocumentFiledDate)))
+               && (r.ClientApplicationId == null || r.ClientApplicationId == s.ClientApplicationId) && Same(r.ClientSystemId, s.ClientSystemId)
+               && (r.CorporationKeyFieldId == null || new[]
+                   {
+                       Tuple.Create(s.CorporateFileKeyFieldID1, s.CorporateFileKeyField1), Tuple.Create(s.CorporateFileKeyFieldID2, s.CorporateFileKeyField2),
+                       Tuple.Create(s.CorporateFileKeyFieldID3, s.CorporateFileKeyField3), Tuple.Create(s.CorporateFileKeyFieldID4, s.CorporateFileKeyField4)
+                   }.Any(k => k.Item1 == r.CorporationKeyFieldId && k.Item2 != null && Same(r.CorporationKeyFieldValue, k.Item2)));
     }
 
     static bool Same(string wanted, string value) =>
