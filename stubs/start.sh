@@ -7,7 +7,7 @@ dotnet build server/Server.csproj -v q -nologo >/dev/null
 [ -f /tmp/peltaro-stand-in.pid ] && kill "$(cat /tmp/peltaro-stand-in.pid)" 2>/dev/null && sleep 1
 nohup dotnet server/bin/Debug/net10.0/Server.dll . > /tmp/peltaro-stand-in.log 2>&1 &
 echo $! > /tmp/peltaro-stand-in.pid
-for i in $(seq 50); do
+for i in $(seq 150); do
     (exec 3<>/dev/tcp/127.0.0.1/443) 2>/dev/null && exit 0
     sleep 0.2
 done
