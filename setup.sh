@@ -3,7 +3,7 @@
 # Safe to run again: each step checks first.
 set -e
 cd "$(dirname "$0")"
-packages="mono-complete xvfb libgdiplus ca-certificates-mono"
+packages="mono-complete xvfb libgdiplus ca-certificates-mono openssl"
 if ! dpkg -s $packages >/dev/null 2>&1; then
     apt-get update
     DEBIAN_FRONTEND=noninteractive apt-get install -y $packages
