@@ -13,17 +13,19 @@ namespace MsiexecStub
         {
             var log = Environment.GetEnvironmentVariable("MSIEXEC_LOG");
             if (string.IsNullOrEmpty(log)) log = "/tmp/msiexec.log";
-            // Several starts may write at once; a start that finds the file in use waits its turn.
+            // Several starts may write at once: each takes the lock file (created only if absent,
+            // so one at a time), appends its line and gives the lock back.
             for (var attempt = 0; ; attempt++)
             {
                 try
                 {
-                    File.AppendAllText(log, string.Join(" ", args) + Environment.NewLine);
+                    using (new FileStream(log + ".lock", FileMode.CreateNew, FileAccess.Write, FileShare.None, 1, FileOptions.DeleteOnClose))
+                        File.AppendAllText(log, string.Join(" ", args) + Environment.NewLine);
                     return;
                 }
-                catch (IOException) when (attempt < 100)
+                catch (IOException) when (attempt < 200)
                 {
-                    Thread.Sleep(50);
+                    Thread.Sleep(25);
                 }
             }
         }
