@@ -25,19 +25,21 @@ builder.WebHost.ConfigureKestrel(k => k.Listen(IPAddress.Loopback, 443, l => l.U
 var app = builder.Build();
 var stand = new StandIn(Path.Combine(stubs, "server"));
 
-app.MapPost("/WebServices.svc", ctx => stand.Soap(ctx, false));
-app.MapPost("/WebServices.svc/documents/mtom", ctx => stand.Soap(ctx, true));
+app.MapPost("/WebServices.svc", stand.Soap);
+app.MapPost("/WebServices.svc/documents/mtom", stand.Soap);
 app.MapGet("/UpdateService.svc/rest/GetApplicationVersion2", ctx =>
-    stand.Update(ctx, null, ctx.Request.Query["itemId"], true));
+    stand.Update(ctx, stand.Data, ctx.Request.Query["itemId"], true));
 app.MapPost("/UpdateService.svc/rest/GetApplicationVersion", async ctx =>
 {
     var body = JsonNode.Parse(await new StreamReader(ctx.Request.Body).ReadToEndAsync());
-    await stand.Update(ctx, body, (string)body?["ItemId"], stand.SessionKnown((string)body?["SessionId"]));
+    var data = stand.Data;
+    await stand.Update(ctx, data, (string)body?["ItemId"], StandIn.SessionKnown(data, (string)body?["SessionId"]));
 });
 app.MapPost("/UpdateService.svc/rest/GetApplicationVersion3", async ctx =>
 {
     var body = JsonNode.Parse(await new StreamReader(ctx.Request.Body).ReadToEndAsync());
-    await stand.Update(ctx, body, (string)body?["ItemId"], stand.UserValid((string)body?["Username"], (string)body?["Password"]));
+    var data = stand.Data;
+    await stand.Update(ctx, data, (string)body?["ItemId"], StandIn.UserValid(data, (string)body?["Username"], (string)body?["Password"]));
 });
 app.Run();
 
@@ -61,26 +63,27 @@ class StandIn
         _folder = folder;
     }
 
-    JsonNode Data => JsonNode.Parse(File.ReadAllText(Path.Combine(_folder, "data.json")));
+    // Read once for each request, so a change to the file shows in the next reply.
+    public JsonNode Data => JsonNode.Parse(File.ReadAllText(Path.Combine(_folder, "data.json")));
 
-    public bool UserValid(string user, string password) =>
-        user != null && Data["Users"].AsArray().Any(u => (string)u["Username"] == user && (string)u["Password"] == password);
+    public static bool UserValid(JsonNode data, string user, string password) =>
+        user != null && data["Users"].AsArray().Any(u => (string)u["Username"] == user && (string)u["Password"] == password);
 
-    public bool SessionKnown(string id) =>
-        id != null && Data["Sessions"].AsArray().Any(s => string.Equals((string)s["SessionId"], id, StringComparison.OrdinalIgnoreCase));
+    public static bool SessionKnown(JsonNode data, string id) =>
+        id != null && data["Sessions"].AsArray().Any(s => string.Equals((string)s["SessionId"], id, StringComparison.OrdinalIgnoreCase));
 
     // Status 0 with the item's application as the data file holds it (an item may have none), 1 for
     // an unknown item, 2 for refused credentials or session.
-    public Task Update(HttpContext ctx, JsonNode body, string itemId, bool allowed)
+    public Task Update(HttpContext ctx, JsonNode data, string itemId, bool allowed)
     {
-        var apps = Data["Applications"].AsObject();
+        var apps = data["Applications"].AsObject();
         var status = !allowed ? 2 : itemId == null || !apps.ContainsKey(itemId) ? 1 : 0;
         var reply = new JsonObject { ["Status"] = status, ["Application"] = status == 0 ? apps[itemId]?.DeepClone() : null };
         ctx.Response.ContentType = "application/json; charset=utf-8";
         return ctx.Response.WriteAsync(reply.ToJsonString());
     }
 
-    public async Task Soap(HttpContext ctx, bool mtom)
+    public async Task Soap(HttpContext ctx)
     {
         var ms = new MemoryStream();
         await ctx.Request.Body.CopyToAsync(ms);
@@ -90,27 +93,28 @@ class StandIn
         var token = header?.Descendants(XName.Get("UsernameToken", Wsse)).FirstOrDefault();
         var user = (string)token?.Element(XName.Get("Username", Wsse));
         var password = (string)token?.Element(XName.Get("Password", Wsse));
-        var signedIn = UserValid(user, password);
+        var data = Data;
+        var signedIn = UserValid(data, user, password);
         var op = ctx.Request.Headers["SOAPAction"].ToString().Trim('"').Split('/').Last();
 
         switch (op)
         {
             case "ValidateCredentials":
                 var leaf = new ServiceResponseLeaf();
-                Result(leaf, signedIn && UserValid((string)body.Element(XName.Get("userName", Svc)), (string)body.Element(XName.Get("password", Svc))),
+                Result(leaf, signedIn && UserValid(data, (string)body.Element(XName.Get("userName", Svc)), (string)body.Element(XName.Get("password", Svc))),
                     "Invalid user name or password.");
                 await Reply(ctx, op, leaf);
                 break;
             case "ExportFileList2":
-                await Reply(ctx, op, FileList(Read<ExportFileListRequest2>(body), signedIn));
+                await Reply(ctx, op, FileList(data, Read<ExportFileListRequest2>(body), signedIn));
                 break;
             case "ExportFile":
-                await Reply(ctx, op, ExportFile(Read<ExportFileRequest>(body), signedIn));
+                await Reply(ctx, op, ExportFile(data, Read<ExportFileRequest>(body), signedIn));
                 break;
             case "ExportDocument":
                 var parameters = (ExportDocumentParameters)new DataContractSerializer(typeof(ExportDocumentParameters), "Parameters", Svc)
                     .ReadObject(header.Element(XName.Get("Parameters", Svc)).CreateReader());
-                await Document(ctx, parameters, signedIn);
+                await Document(ctx, data, parameters, signedIn);
                 break;
             default:
                 ctx.Response.StatusCode = 500;
@@ -129,12 +133,12 @@ class StandIn
         response.ErrorCount = response.Errors.Length;
     }
 
-    ExportFileListsResponse2 FileList(ExportFileListRequest2 r, bool signedIn)
+    static ExportFileListsResponse2 FileList(JsonNode data, ExportFileListRequest2 r, bool signedIn)
     {
         var response = new ExportFileListsResponse2 { FileLists = new ExportFileListResponse2[0], FileCount = 0 };
         Result(response, signedIn, "Invalid user name or password.");
         if (!signedIn) return response;
-        var found = Data["Files"].AsArray().Where(f => Matches(f, r)).ToList();
+        var found = data["Files"].AsArray().Where(f => Matches(f, r)).ToList();
         var perPage = r.RecordsPerPage ?? found.Count;
         var page = r.PageNumber ?? 1;
         response.FileCount = found.Count;
@@ -197,10 +201,10 @@ class StandIn
         (from == null || (value != null && value.Value.Date >= from.Value.Date))
         && (to == null || (value != null && value.Value.Date <= to.Value.Date));
 
-    ExportFileResponse ExportFile(ExportFileRequest r, bool signedIn)
+    static ExportFileResponse ExportFile(JsonNode data, ExportFileRequest r, bool signedIn)
     {
         var response = new ExportFileResponse();
-        var file = Data["Files"].AsArray().FirstOrDefault(f => (Guid)f["FileId"] == r.FileId);
+        var file = data["Files"].AsArray().FirstOrDefault(f => (Guid)f["FileId"] == r.FileId);
         if (!signedIn) Result(response, false, "Invalid user name or password.");
         else if (file == null) Result(response, false, "File " + r.FileId + " was not found.");
         else if ((bool?)file["ExportFails"] == true) Result(response, false, "The file could not be exported. Please try again later.");
@@ -224,9 +228,9 @@ class StandIn
         return response;
     }
 
-    async Task Document(HttpContext ctx, ExportDocumentParameters p, bool signedIn)
+    async Task Document(HttpContext ctx, JsonNode data, ExportDocumentParameters p, bool signedIn)
     {
-        var placeholder = Data["Files"].AsArray().SelectMany(f => f["Dividers"].AsArray()).SelectMany(d => d["PlaceHolders"].AsArray())
+        var placeholder = data["Files"].AsArray().SelectMany(f => f["Dividers"].AsArray()).SelectMany(d => d["PlaceHolders"].AsArray())
             .FirstOrDefault(h => (Guid)h["SureCloseId"] == p.PlaceholderId && h["Document"] != null);
         var name = signedIn ? (string)placeholder?["Document"] : null;
         var bytes = name == null ? new byte[0] : File.ReadAllBytes(Path.Combine(_folder, "documents", name));
