@@ -490,13 +490,9 @@ namespace drameVan
                             }
                         }
                     }
-                    using (var mstream = new MemoryStream())
-                    {
-                        xmlDocument.Save(mstream);
-                        return mstream.StreamToString();
-                    }
                 }
-                // Also reached when the input is null, empty or not well-formed XML.
+                // Also reached when no element or attribute matches, and when the input is null,
+                // empty or not well-formed XML.
                 return string.Empty;
             }
             catch
@@ -509,9 +505,8 @@ namespace drameVan
         {
             try
             {
-                // ASCII encoding: each character becomes one byte. The stream starts at position
-                // 0.
-                var bytes = Encoding.ASCII.GetBytes(value);
+                // UTF-8 encoding, as StreamToString reads it. The stream starts at position 0.
+                var bytes = Encoding.UTF8.GetBytes(value);
                 return new MemoryStream(bytes) { Position = 0 };
             }
             catch
@@ -522,8 +517,8 @@ namespace drameVan
 
         public static string EncodeTo64(this string toEncode)
         {
-            // Bytes are produced with ASCII. DecodeFrom64 uses ASCII too, so the pair round-trips.
-            byte[] toEncodeAsBytes = Encoding.ASCII.GetBytes(toEncode);
+            // Bytes are produced with UTF-8. DecodeFrom64 uses UTF-8 too, so the pair round-trips.
+            byte[] toEncodeAsBytes = Encoding.UTF8.GetBytes(toEncode);
             string returnValue = Convert.ToBase64String(toEncodeAsBytes);
             return returnValue;
         }
@@ -531,7 +526,7 @@ namespace drameVan
         public static string DecodeFrom64(this string encodedData)
         {
             byte[] encodedDataAsBytes = Convert.FromBase64String(encodedData);
-            string returnValue = Encoding.ASCII.GetString(encodedDataAsBytes);
+            string returnValue = Encoding.UTF8.GetString(encodedDataAsBytes);
             return returnValue;
         }
 
@@ -626,7 +621,7 @@ namespace drameVan
         public static Object DeSerializeStringToObject(this string value, Type T)
         {
             var ser = new XmlSerializer(T);
-            // The string goes through StringToStream, so the serializer reads ASCII bytes.
+            // The string goes through StringToStream, so the serializer reads UTF-8 bytes.
             return ser.Deserialize(StringToStream(value));
         }
 
@@ -641,14 +636,14 @@ namespace drameVan
             var memoryStream = new MemoryStream();
             var xs = new XmlSerializer(objectToSerialize.GetType());
             xs.Serialize(memoryStream, objectToSerialize);
-            var utf = new ASCIIEncoding();
+            var utf = new UTF8Encoding();
             return utf.GetString(memoryStream.ToArray());
         }
 
         public static Object DeSerializeFromXMLString(this Type typeToDeserialize, string xmlString)
         {
             var encoding = Encoding.UTF8;
-            // Bytes are UTF-8 here, while SerializeToXMLString decodes with ASCII.
+            // Bytes are UTF-8 here, as SerializeToXMLString decodes them.
             var bytes = encoding.GetBytes(xmlString);
             var memoryStream = new MemoryStream(bytes);
             var xs = new XmlSerializer(typeToDeserialize);
@@ -660,8 +655,8 @@ namespace drameVan
             try
             {
                 if (value == null) return false;
-                long x;
-                return (long.TryParse(value.ToString(), out x));
+                float x;
+                return (float.TryParse(value.ToString(), out x));
             }
             catch
             {

@@ -82,8 +82,8 @@ namespace drameVan.Tests
         [Fact]
         public void ValueChecksRejectNullAndUnparsableText()
         {
-            Assert.True("-12".IsInt() && "12".IsNumber() && "1.5".IsDouble() && "1.5".IsDecimal() && "9".IsFloat());
-            Assert.False("1.5".IsInt() || "x".IsNumber() || "x".IsDouble() || "x".IsDecimal() || "1.5".IsFloat());
+            Assert.True("-12".IsInt() && "12".IsNumber() && "1.5".IsDouble() && "1.5".IsDecimal() && "9".IsFloat() && "1.5".IsFloat());
+            Assert.False("1.5".IsInt() || "x".IsNumber() || "x".IsDouble() || "x".IsDecimal() || "x".IsFloat());
             Assert.True(Guid.Empty.IsGuid() && "2020-02-29".IsDate() && "false".IsBool());
             Assert.False("x".IsGuid() || "2021-02-29".IsDate() || "1".IsBool());
             object none = null;
@@ -157,6 +157,8 @@ namespace drameVan.Tests
             Assert.Equal("1", Xml.GetXmlTagPropertyValue("a", "x"));
             Assert.Equal("one", Xml.GetXmlTagPropertyValue("a", null));
             Assert.Equal("", "<r>".GetXmlTagPropertyValue("a", "x"));
+            Assert.Equal("", Xml.GetXmlTagPropertyValue("b", "x"));
+            Assert.Equal("", Xml.GetXmlTagPropertyValue("z", null));
             Assert.Equal("<r>", "<r>".RemoveXmlTagAndValues("a"));
             Assert.Equal("<r>", "<r>".AddXmlElementWithValue("a", "1"));
         }
@@ -164,14 +166,15 @@ namespace drameVan.Tests
         [Fact]
         public void XmlSerializationRoundTrips()
         {
-            var note = new Note { Title = "Deed", Pages = 3 };
-            Assert.Contains("<Title>Deed</Title>", note.SerializeToString());
+            var note = new Note { Title = "Deed of Zoë Müller", Pages = 3 };
+            Assert.Contains("<Title>Deed of Zoë Müller</Title>", note.SerializeToString());
             var back = (Note)note.SerializeToString().DeSerializeStringToObject(typeof(Note));
-            Assert.Equal("Deed", back.Title);
+            Assert.Equal("Deed of Zoë Müller", back.Title);
             back = (Note)note.SerializeToBase64String().DeSerializeBase64StringToObject(typeof(Note));
+            Assert.Equal("Deed of Zoë Müller", back.Title);
             Assert.Equal(3, back.Pages);
             back = (Note)typeof(Note).DeSerializeFromXMLString(note.SerializeToXMLString());
-            Assert.Equal("Deed", back.Title);
+            Assert.Equal("Deed of Zoë Müller", back.Title);
         }
     }
 }
