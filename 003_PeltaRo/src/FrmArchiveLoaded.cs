@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.Net;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
@@ -35,7 +36,7 @@ namespace PeltaRo
                 var page = Path.Combine(folder, "default.htm");
                 if (!File.Exists(page)) continue;
                 var name = Regex.Match(File.ReadAllText(page), @"<meta name='description' content='\|(.*?)\|'");
-                _files.Items.Add(new Entry(name.Success ? name.Groups[1].Value : Path.GetFileName(folder), page));
+                _files.Items.Add(new Entry(name.Success ? WebUtility.HtmlDecode(name.Groups[1].Value) : Path.GetFileName(folder), page));
             }
         }
 

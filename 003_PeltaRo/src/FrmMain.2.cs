@@ -397,7 +397,7 @@ namespace PeltaRo
 						lbl_login_info.Text = "Please wait. Logging In.";
 						lbl_login_info.ForeColor = Color.Black;
 
-                        _bwLogin.RunWorkerAsync("");
+                        _bwLogin.RunWorkerAsync(new[] { textBoxUserName.Text, textBoxPassword.Text });
 					}
 				}
 			}
@@ -543,17 +543,16 @@ namespace PeltaRo
                 _loginCount++;
                 try
                 {
-                    // The text boxes are read here on the background thread. This relies on
-                    // BntloginClick disabling both boxes before the worker starts so their values
-                    // cannot change during the call.
-                    var objLogin = SCWServiceClient.ValidateCredentials(textBoxUserName.Text, textBoxPassword.Text);
+                    // BntloginClick hands the user name and password in, read on the UI thread.
+                    var credentials = (string[])e.Argument;
+                    var objLogin = SCWServiceClient.ValidateCredentials(credentials[0], credentials[1]);
                     if (objLogin == null || objLogin.Status != ServiceStatus.Success)
                     {
                         Program.Username = "";
                         throw new Exception("Invalid login! Please try again.");
                     }
-                    Program.Username = textBoxUserName.Text;
-                    Program.Password = textBoxPassword.Text;
+                    Program.Username = credentials[0];
+                    Program.Password = credentials[1];
 
                     // check for updates!!!!
                     Program.MyVersion = FileVersionInfo.GetVersionInfo(GetType().Assembly.Location).FileVersion;
@@ -582,8 +581,7 @@ namespace PeltaRo
                         Program.DownloadLink = av.SetupLink;
                         Program.UpdateInfo = av.Info;
 
-                        if (Convert.ToInt32(Program.MyVersion.Replace(".", "")) <
-                            Convert.ToInt32(av.MinVersion.Replace(".", "")))
+                        if (new Version(Program.MyVersion) < new Version(av.MinVersion))
                         {
                             // Below the minimum version, an update is both required and available;
                             // the completed handler checks UpdateRequired first, shows the dialog
@@ -593,8 +591,7 @@ namespace PeltaRo
                         }
                         else
                         {
-                            if (Convert.ToInt32(Program.MyVersion.Replace(".", "")) <
-                                Convert.ToInt32(av.CurrentVersion.Replace(".", "")))
+                            if (new Version(Program.MyVersion) < new Version(av.CurrentVersion))
                             {
                                 Program.UpdateAvailable = true;
                             }
@@ -667,6 +664,7 @@ namespace PeltaRo
                             _finishClicked = true;
                             ua.ShowDialog();
                             Close();
+                            return;
 						}
 						else if (Program.UpdateAvailable) // New Version Available
 						{

@@ -145,7 +145,7 @@ namespace PeltaRo
 						exportfilerequest.ToFileLastModifiedDate = _modifieddateTo;
 					}
 
-					var fileresults = SCWServiceClient.ExportFileList(textBoxUserName.Text, textBoxPassword.Text, exportfilerequest, 0);
+					var fileresults = SCWServiceClient.ExportFileList(Program.Username, Program.Password, exportfilerequest, 0);
 
 					if (fileresults == null)
 					{
@@ -552,11 +552,14 @@ namespace PeltaRo
 		/// Body of each download thread. The semaphore _s allows at most numbertoprocess ExportFile
 		/// calls at once. Each thread takes at most one item from the queue under _locker, and does
 		/// nothing if the queue is already empty. Semcount counts threads currently inside Go; the
-		/// producer loop reads it to throttle thread creation.
+		/// producer loop reads it to throttle thread creation. Counts and lists change under
+		/// _locker.
 		/// </summary>
 		private void Go()
 		{
-			Semcount = Semcount + 1;
+			lock (_locker) Semcount = Semcount + 1;
+			ExportFileResults tpe = null;
+			var waited = false;
 
 			try
 			{
@@ -566,8 +569,7 @@ namespace PeltaRo
 				}
 
 				_s.WaitOne();
-
-				ExportFileResults tpe = null;
+				waited = true;
 
 				lock (_locker)
 				{
@@ -580,32 +582,36 @@ namespace PeltaRo
 
 					// Only a Success status counts. A null response or any other status puts the
 					// item in Failedresults for the retry prompt.
-					tpe.Erportresult = SCWServiceClient.ExportFile(textBoxUserName.Text, textBoxPassword.Text, new Guid(tpe.Fileid), null, true, true, true, true, false, 0);
+					tpe.Erportresult = SCWServiceClient.ExportFile(Program.Username, Program.Password, new Guid(tpe.Fileid), null, true, true, true, true, false, 0);
 					if ((tpe.Erportresult != null) && (tpe.Erportresult.Status == ServiceStatus.Success))
 					{
 						// A fresh object is stored, so re-queued failed items are not the ones in
 						// Iresults.
 						var newobj = new ExportFileResults() { Address = tpe.Address, CityStateZip = tpe.CityStateZip, Type = tpe.Type, Erportresult = tpe.Erportresult, Fileid = tpe.Fileid };
-						Iresults.Add(newobj);
-						Fcount = Fcount + 1;
+						lock (_locker)
+						{
+							Iresults.Add(newobj);
+							Fcount = Fcount + 1;
+						}
 					}
 					else
 					{
-						Failedresults.Add(tpe);
+						lock (_locker) Failedresults.Add(tpe);
 					}
 				}
-
-
-				// Releasing lets the next waiting thread make its call.
-				_s.Release();
-
 			}
 			catch (Exception ex)
 			{
 				Program.Debuglog("", ex);
+				// A call that throws is offered for retry like one the service refused.
+				if (tpe != null) lock (_locker) Failedresults.Add(tpe);
 			}
-
-			Semcount = Semcount - 1;
+			finally
+			{
+				// Releasing lets the next waiting thread make its call.
+				if (waited) _s.Release();
+				lock (_locker) Semcount = Semcount - 1;
+			}
 		}
 
 		/// <summary>
@@ -675,7 +681,7 @@ namespace PeltaRo
 							{
 								e.Cancel = true;
 								// Stop the work
-								Projectslist.Clear();
+								lock (_locker) Projectslist.Clear();
 								//abort
 								break;
 							}
@@ -729,7 +735,7 @@ namespace PeltaRo
 						{
 							if (_bwTreeview.CancellationPending)
 							{
-								Projectslist.Clear();
+								lock (_locker) Projectslist.Clear();
 							}
 							else
 							{
@@ -905,7 +911,7 @@ namespace PeltaRo
 						}
 						if (dcount < 1)
 						{
-							docstreeNode.Remove();
+							fileidtreeNode.Nodes[newlevel].Remove();
 						}
 
 						TreeNode activitiestreeNode = fileidtreeNode.Nodes.Add("Activities", "Activities");

@@ -7,6 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using System.IO;
+using System.Net;
 using PeltaRo.Support;
 using System.ServiceModel;
 using WebServices;
@@ -104,6 +105,7 @@ namespace PeltaRo {
 			                    TreeNode tn1 = tnparent;
 			                    if (tnparent.Checked) {
 			                        itemcompcount++;
+			                        int downloadedBefore = _totalDoctoDownloadDownloadedCount;
 			                        try {
 			                            // The export response for each file is expected to be
 			                            // cached under the node's Name. Anything other than
@@ -120,8 +122,8 @@ namespace PeltaRo {
 			                            sb.Append("<head>");
 			                            sb.Append("<LINK REL=StyleSheet HREF=CDExport.css TYPE=text/css >");
 			                            sb.Append("<meta http-equiv=Content-Type content=text/html; charset=utf-8 />");
-			                            sb.Append("<meta name='description' content='|" + tnparent.Text + "|' />");
-			                            sb.Append("<title>File Summary - " + tnparent.Text + "</title>");
+			                            sb.Append("<meta name='description' content='|" + WebUtility.HtmlEncode(tnparent.Text) + "|' />");
+			                            sb.Append("<title>File Summary - " + WebUtility.HtmlEncode(tnparent.Text) + "</title>");
 			                            sb.Append("</head>");
 			                            sb.Append("<body class=Body>");
 			                            sb.Append("<table class=MainTable>");
@@ -149,7 +151,7 @@ namespace PeltaRo {
 			                            sb.Append("<td colspan=3 align=Center class=headerb >Transaction Summary</td>");
 			                            sb.Append("</tr>");
 			                            sb.Append("<td align=left width=33% class=normalbi >&nbsp;</td>");
-			                            sb.Append("<td align=Center width=33% class=normalbi >" + exportResults.FileSummaryInformation.AddressLine1 + "</td>");
+			                            sb.Append("<td align=Center width=33% class=normalbi >" + WebUtility.HtmlEncode(exportResults.FileSummaryInformation.AddressLine1) + "</td>");
 			                            sb.Append("<td align=right width=34% class=normalbi > " + DateTime.Now.ToString("D") + "</td>");
 			                            sb.Append("</tr>");
 			                            sb.Append("</table>");
@@ -188,8 +190,8 @@ namespace PeltaRo {
 			                            sb.Append("<head>");
 			                            sb.Append("<LINK REL=StyleSheet HREF=CDExport.css TYPE=text/css >");
 			                            sb.Append("<meta http-equiv=Content-Type content=text/html; charset=utf-8 />");
-			                            sb.Append("<meta name='description' content='|" + tnparent.Text + "|' />");
-			                            sb.Append("<title>Documents - " + tnparent.Text + "</title>");
+			                            sb.Append("<meta name='description' content='|" + WebUtility.HtmlEncode(tnparent.Text) + "|' />");
+			                            sb.Append("<title>Documents - " + WebUtility.HtmlEncode(tnparent.Text) + "</title>");
 			                            sb.Append("</head>");
 			                            sb.Append("<body class=Body>");
 			                            sb.Append("<table class=MainTable>");
@@ -214,7 +216,7 @@ namespace PeltaRo {
 			                            sb.Append("<td colspan=3 align=Center class=headerb >Documents</td>");
 			                            sb.Append("</tr>");
 			                            sb.Append("<td align=left width=33% class=normalbi >&nbsp;</td>");
-			                            sb.Append("<td align=Center width=33% class=normalbi >" + exportResults.FileSummaryInformation.AddressLine1 + "</td>");
+			                            sb.Append("<td align=Center width=33% class=normalbi >" + WebUtility.HtmlEncode(exportResults.FileSummaryInformation.AddressLine1) + "</td>");
 			                            sb.Append("<td align=right width=34% class=normalbi > " + DateTime.Now.ToString("D") + "</td>");
 			                            sb.Append("</tr>");
 			                            sb.Append("</table>");
@@ -252,8 +254,8 @@ namespace PeltaRo {
 			                            sb.Append("<head>");
 			                            sb.Append("<LINK REL=StyleSheet HREF=CDExport.css TYPE=text/css >");
 			                            sb.Append("<meta http-equiv=Content-Type content=text/html; charset=utf-8 />");
-			                            sb.Append("<meta name='description' content='|" + tnparent.Text + "|' />");
-			                            sb.Append("<title>Activities - " + tnparent.Text + "</title>");
+			                            sb.Append("<meta name='description' content='|" + WebUtility.HtmlEncode(tnparent.Text) + "|' />");
+			                            sb.Append("<title>Activities - " + WebUtility.HtmlEncode(tnparent.Text) + "</title>");
 			                            sb.Append("</head>");
 			                            sb.Append("<body class=Body>");
 			                            sb.Append("<table class=MainTable>");
@@ -278,7 +280,7 @@ namespace PeltaRo {
 			                            sb.Append("<td colspan=3 align=Center class=headerb >Activities</td>");
 			                            sb.Append("</tr>");
 			                            sb.Append("<td align=left width=33% class=normalbi >&nbsp;</td>");
-			                            sb.Append("<td align=Center width=33% class=normalbi >" + exportResults.FileSummaryInformation.AddressLine1 + "</td>");
+			                            sb.Append("<td align=Center width=33% class=normalbi >" + WebUtility.HtmlEncode(exportResults.FileSummaryInformation.AddressLine1) + "</td>");
 			                            sb.Append("<td align=right width=34% class=normalbi > " + DateTime.Now.ToString("D") + "</td>");
 			                            sb.Append("</tr>");
 			                            sb.Append("</table>");
@@ -341,6 +343,9 @@ namespace PeltaRo {
 			                            // file's name.
 			                            if (results.Equals("1")) {
 			                                if (Directory.Exists(tempsavelocation)) Directory.Delete(tempsavelocation, true);
+			                                // The next pass counts the file and its documents again.
+			                                itemcompcount--;
+			                                _totalDoctoDownloadDownloadedCount = downloadedBefore;
 			                                continue;
 			                            }
 			                            if (results.Equals("2")) {
@@ -413,7 +418,8 @@ namespace PeltaRo {
 			                // this is already the folder that holds the archive.
 			                try {
 			                    var file = new IMAPI2.Interop.ISOHelper();
-			                    file.CreateISOImage("CD_Export", _tempSaveLocation, _savepath);
+			                    // As with a save to disk, a failed password step leaves no image.
+			                    if (e.Result == null) file.CreateISOImage("CD_Export", _tempSaveLocation, _savepath);
 			                } catch (Exception ex) {
 			                    Program.Debuglog("", ex);
 

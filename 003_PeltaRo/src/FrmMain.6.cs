@@ -169,7 +169,7 @@ namespace PeltaRo
                 if (response.FileSummaryInformation.FileStartDate != null && response.FileSummaryInformation.FileStartDate.ToStringSafe() != string.Empty)
 				{
 					fileInfosb.Append("\t<tr>");
-					fileInfosb.Append("\t\t<td align=right class=normalbwidth=50%  >File Start Date:</td>");
+					fileInfosb.Append("\t\t<td align=right class=normalb width=50%  >File Start Date:</td>");
 					fileInfosb.Append("\t\t<td align=right class=normal width=50% >" + Helpers.ToShortDateString(response.FileSummaryInformation.FileStartDate) + " &nbsp;</td>");
 					fileInfosb.Append("\t</tr>");
 				}
@@ -348,7 +348,9 @@ namespace PeltaRo
 												Stream documentStream = null;
 												// The credentials are sent again with every document
 												// request.
-												ExportDocumentResponseParameters response = SCWServiceClient.ExportDocument(textBoxUserName.Text, textBoxPassword.Text, new Guid(mm.Name), out documentStream);
+												ExportDocumentResponseParameters response = SCWServiceClient.ExportDocument(Program.Username, Program.Password, new Guid(mm.Name), out documentStream);
+												// The document stream is disposed once the reply is handled.
+												using (documentStream)
 												if (response.Successful == true)
 												{
 													_totalDoctoDownloadDownloadedCount++;
@@ -392,9 +394,8 @@ namespace PeltaRo
                                                         // CreateNew throws if the file appeared after the
                                                         // existence check. The handler below then deletes
                                                         // nothing of ours and offers a retry.
-                                                        var fStreamFirstPdf = new FileStream(locationFileName, FileMode.CreateNew, FileAccess.Write, FileShare.None);
-                                                        fStreamFirstPdf.Write(results, 0, results.Length);
-                                                        fStreamFirstPdf.Close();
+                                                        using (var fStreamFirstPdf = new FileStream(locationFileName, FileMode.CreateNew, FileAccess.Write, FileShare.None))
+                                                            fStreamFirstPdf.Write(results, 0, results.Length);
 
                                                         sbSubSection.Append("<tr><td class=TDDoc><img src=Images/paperclip.gif class=imgpaperclip />&nbsp;<a class=doclink href='" + WebUtility.HtmlEncode(docName + response.Extension) + "' >" + WebUtility.HtmlEncode(mm.Text) + "</a></td></tr>");
                                                         // count totals saved documents across all dividers.
@@ -490,6 +491,7 @@ namespace PeltaRo
                         var flattenPdfCreator = new FlattenPDFCreator();
 						Stream flattenStream = flattenPdfCreator.FlattenDocsIntoSinglePDF(flattenInfo, true, address);
 						byte[] results = MyExtensions.ReadFully(flattenStream);
+						flattenStream.Dispose();
 						var rgx = new System.Text.RegularExpressions.Regex("[^a-zA-Z0-9 -]");
 						string docName = rgx.Replace((PathValidation.CleanFileName(address + " Documents").Replace("'", "")).Replace("  ", " "), ""); 
 						string fileLocationName = location + "\\" + docName + ".pdf";
@@ -502,9 +504,8 @@ namespace PeltaRo
 							dockName++;
 						}
 
-						var fs = new FileStream(fileLocationName, FileMode.CreateNew, FileAccess.Write, FileShare.None);
-						fs.Write(results, 0, results.Length);
-						fs.Close();
+						using (var fs = new FileStream(fileLocationName, FileMode.CreateNew, FileAccess.Write, FileShare.None))
+							fs.Write(results, 0, results.Length);
                         var zipFileInfos = new FileInfo(fileLocationName);
 						sb.Append("<tr><td class=TDDivider>Documents</td></tr><tr><td class=TDDoc><img src=Images/paperclip.gif class=imgpaperclip />&nbsp;<a class=doclink href='" + WebUtility.HtmlEncode(zipFileInfos.Name) + "'>" + WebUtility.HtmlEncode(PathValidation.CleanFileName(address + " Documents").Replace("'", "").Replace("  ", " ")) + "</a></td></tr>");
 					}

@@ -82,10 +82,9 @@ namespace PeltaRo
                     // with all three blank the line trims to "," and then to empty, so nothing is
                     // written.
                     if (cityLine.Trim().StartsWith(",")) cityLine = cityLine.Trim().Substring(1).Trim();
-                    // The closing div for PartyDetails is written only here, so a party with no
-                    // city, state or zip leaves that div unclosed.
                     if (cityLine.Length > 0)
-                        sb.Append("\t\t&nbsp;" + WebUtility.HtmlEncode(cityLine) + "</div>");
+                        sb.Append("\t\t&nbsp;" + WebUtility.HtmlEncode(cityLine));
+                    sb.Append("</div>");
                     sb.Append("</td>");
 
                     if (item.ContactDetails.Length > 0)
@@ -105,7 +104,7 @@ namespace PeltaRo
                     sb.Append("</tr>");
                     sb.Append("</table>");
                 }
-                sb.Append("\t</tr>");
+                sb.Append("\t</td>");
                 sb.Append("</tr>");
                 sb.Append("</table>");
                 // partyCount rises before the response lookup, so a checked node with no matching

@@ -139,10 +139,12 @@ namespace PeltaRo
                 MessageBox.Show("Error: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
+        private ToolTip _toolTip1;
         private void TvMouseHover(object sender, EventArgs e)
         {
-            var toolTip1 = new ToolTip();
-            toolTip1.SetToolTip( _tv, @"Click plus(+) or minus(-) to expand/collapse list options.");
+            // One tooltip serves every hover; the form's components dispose of it.
+            if (_toolTip1 == null) _toolTip1 = new ToolTip(components);
+            _toolTip1.SetToolTip( _tv, @"Click plus(+) or minus(-) to expand/collapse list options.");
         }
         /// <summary>
         /// Sets every node in the collection and all its descendants to the given state. A node
@@ -251,8 +253,8 @@ namespace PeltaRo
         }
         private void CreateCloseFromNext(object sender, PageEventArgs e)
         {
-            //--Password check for burn and save to disk password checkbox check.
-            if (checkBox_CDPassword.Checked && (rdoSavetoDisk.Checked || rdoBurn.Checked) &&
+            //--Password check for burn, save to disk and ISO password checkbox check.
+            if (checkBox_CDPassword.Checked && (rdoSavetoDisk.Checked || rdoBurn.Checked || radioButtonCreateISO.Checked) &&
                 textBox_CDPassword.Text.Length == 0)
             {
                 label18.Text = @"You must enter a Password for the CD Export! Then click Next.";

@@ -5,6 +5,7 @@ using Xunit;
 namespace PeltaRo.Tests
 {
     // Changes the stand-in's data for item 14 (which it reads on every request) and puts it back.
+    // The installed version is 1.0.0.0; versions with fewer parts are compared part by part.
     public class UpdateCheckTests
     {
         static void WithVersions(string current, string min, Action run)
@@ -29,7 +30,7 @@ namespace PeltaRo.Tests
         [Fact]
         public void ANewerVersionShowsTheUpgradeDialogAndLoginGoesOn()
         {
-            WithVersions("1.2.0.0", "1.0.0.0", () => Harness.Run(h =>
+            WithVersions("1.0.1", "1.0.0.0", () => Harness.Run(h =>
             {
                 h.Login();
                 h.Pump(() => h.DialogsOf("UpgradeAvailable").Length > 0);
@@ -40,7 +41,7 @@ namespace PeltaRo.Tests
         [Fact]
         public void ANewerMinimumVersionRequiresTheUpgradeAndClosesTheProgram()
         {
-            WithVersions("1.2.0.0", "1.1.0.0", () => Harness.Run(h =>
+            WithVersions("1.1", "1.0.1", () => Harness.Run(h =>
             {
                 h.Login();
                 Assert.Equal(new[] { "You must upgrade to the latest version." }, h.DialogsOf("MessageBoxForm"));
