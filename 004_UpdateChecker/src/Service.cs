@@ -203,13 +203,16 @@ namespace UpdateChecker
             if (webRequest != null)
             {
                 // A non-success HTTP status makes GetResponse throw a WebException; callers depend
-                // on their catch blocks to turn that into null.
-                var webResponse = (HttpWebResponse) webRequest.GetResponse();
-                var stream = webResponse.GetResponseStream();
-                if (stream != null)
+                // on their catch blocks to turn that into null. Disposing the response closes its
+                // stream and frees the connection.
+                using (var webResponse = (HttpWebResponse) webRequest.GetResponse())
                 {
-                    var streamReader = new StreamReader(stream);
-                    output = streamReader.ReadToEnd();
+                    var stream = webResponse.GetResponseStream();
+                    if (stream != null)
+                    {
+                        var streamReader = new StreamReader(stream);
+                        output = streamReader.ReadToEnd();
+                    }
                 }
             }
 
