@@ -34,13 +34,10 @@ namespace PeltaRo
 		/// <summary>
 		/// At most three holders at once; the semaphore starts fully available.
 		/// </summary>
-		private Semaphore _s = new Semaphore(3, 3);
+		private Semaphore _exportSemaphore = new Semaphore(3, 3);
 
 		private readonly object _locker = new object();
-		private readonly List<Thread> Tlist;
-		private readonly Queue<ExportFileResults> Projectslist;
 		private readonly List<ExportFileResults> Failedresults;
-		private readonly List<ExportFileResults> Iresults;
 
 		private string _tempSaveLocation = string.Empty;
 
@@ -48,10 +45,10 @@ namespace PeltaRo
 
 		public FrmMain()
 		{
-			this.Tlist = new List<Thread>();
-			this.Projectslist = new Queue<ExportFileResults>();
+			this._exportThreads = new List<Thread>();
+			this._exportQueue = new Queue<ExportFileResults>();
 			this.Failedresults = new List<ExportFileResults>();
-			this.Iresults = new List<ExportFileResults>();
+			this._exportFileResultsDone = new List<ExportFileResults>();
 
 			try
 			{

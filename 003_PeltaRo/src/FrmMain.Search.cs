@@ -544,20 +544,16 @@ namespace PeltaRo
 
 		#endregion
 
-		private int Semcount { get; set; }
-
-		private int Fcount { get; set; }
-
 		/// <summary>
-		/// Body of each download thread. The semaphore _s allows at most numbertoprocess ExportFile
-		/// calls at once. Each thread takes at most one item from the queue under _locker, and does
-		/// nothing if the queue is already empty. Semcount counts threads currently inside Go; the
-		/// producer loop reads it to throttle thread creation. Counts and lists change under
-		/// _locker.
+		/// Body of each download thread. The semaphore _exportSemaphore allows at most
+		/// numbertoprocess ExportFile calls at once. Each thread takes at most one item from the
+		/// queue under _locker, and does nothing if the queue is already empty. _exportThreadCount
+		/// counts threads currently inside Go; the producer loop reads it to throttle thread
+		/// creation. Counts and lists change under _locker.
 		/// </summary>
 		private void Go()
 		{
-			lock (_locker) Semcount = Semcount + 1;
+			lock (_locker) _exportThreadCount = _exportThreadCount + 1;
 			ExportFileResults tpe = null;
 			var waited = false;
 
@@ -568,13 +564,13 @@ namespace PeltaRo
 					return;
 				}
 
-				_s.WaitOne();
+				_exportSemaphore.WaitOne();
 				waited = true;
 
 				lock (_locker)
 				{
-					if (Projectslist.Count > 0)
-						tpe = Projectslist.Dequeue();
+					if (_exportQueue.Count > 0)
+						tpe = _exportQueue.Dequeue();
 				}
 				if (tpe != null)
 				{
@@ -586,12 +582,12 @@ namespace PeltaRo
 					if ((tpe.Erportresult != null) && (tpe.Erportresult.Status == ServiceStatus.Success))
 					{
 						// A fresh object is stored, so re-queued failed items are not the ones in
-						// Iresults.
+						// _exportFileResultsDone.
 						var newobj = new ExportFileResults() { Address = tpe.Address, CityStateZip = tpe.CityStateZip, Type = tpe.Type, Erportresult = tpe.Erportresult, Fileid = tpe.Fileid };
 						lock (_locker)
 						{
-							Iresults.Add(newobj);
-							Fcount = Fcount + 1;
+							_exportFileResultsDone.Add(newobj);
+							_exportFileResultsCount = _exportFileResultsCount + 1;
 						}
 					}
 					else
@@ -609,8 +605,8 @@ namespace PeltaRo
 			finally
 			{
 				// Releasing lets the next waiting thread make its call.
-				if (waited) _s.Release();
-				lock (_locker) Semcount = Semcount - 1;
+				if (waited) _exportSemaphore.Release();
+				lock (_locker) _exportThreadCount = _exportThreadCount - 1;
 			}
 		}
 
@@ -632,9 +628,9 @@ namespace PeltaRo
 					// code that might lead to an exception
 					_partyResults.Clear();
 					_exportFileResults.Clear();
-					Iresults.Clear();
-					Fcount = 0;
-					Projectslist.Clear();
+					_exportFileResultsDone.Clear();
+					_exportFileResultsCount = 0;
+					_exportQueue.Clear();
 					Failedresults.Clear();
 
 					int numoftransactions = _getdataGridViewSearchResultsSelectedRows.Count;
@@ -649,7 +645,7 @@ namespace PeltaRo
 							Type = var.Cells["type"].Value.ToString(),
 							Fileid = var.Cells["FileID"].Value.ToString()
 						};
-						Projectslist.Enqueue(newobj);
+						_exportQueue.Enqueue(newobj);
 					}
 
 					// Defaults to 3 concurrent downloads. The setting is used only when it parses
@@ -667,57 +663,57 @@ namespace PeltaRo
 						}
 					}
 					if ((numbertoprocess > 0) && (numbertoprocess <= 20))
-						_s = new Semaphore(numbertoprocess, numbertoprocess);
+						_exportSemaphore = new Semaphore(numbertoprocess, numbertoprocess);
 					else
-						_s = new Semaphore(3, 3);
+						_exportSemaphore = new Semaphore(3, 3);
 
 					string doWithFailed = string.Empty;
 
 					while (true)
 					{
-						while (Projectslist.Count > 0)
+						while (_exportQueue.Count > 0)
 						{
 							if (_bwTreeview.CancellationPending)
 							{
 								e.Cancel = true;
 								// Stop the work
-								lock (_locker) Projectslist.Clear();
+								lock (_locker) _exportQueue.Clear();
 								//abort
 								break;
 							}
-							if ((Fcount > 0) && (numoftransactions > 0))
+							if ((_exportFileResultsCount > 0) && (numoftransactions > 0))
 							{
 								// Percent of selected files downloaded so far. For example, 4 of
 								// 10 done reports 40.
-								_bwTreeview.ReportProgress(Convert.ToInt32(Convert.ToDecimal(Fcount) / Convert.ToDecimal(numoftransactions) * 100));
+								_bwTreeview.ReportProgress(Convert.ToInt32(Convert.ToDecimal(_exportFileResultsCount) / Convert.ToDecimal(numoftransactions) * 100));
 							}
 
 							var t = new Thread(Go);
 
-							Tlist.Add(t);
+							_exportThreads.Add(t);
 							t.Start();
 
 
 							// Lets up to numbertoprocess + 3 threads exist before pausing. With 3
 							// allowed, creation waits once more than 6 threads are inside Go.
 							// Extra threads just block on the semaphore.
-							while (Semcount > numbertoprocess + 3)
+							while (_exportThreadCount > numbertoprocess + 3)
 							{
-								if ((Fcount > 0) && (numoftransactions > 0))
+								if ((_exportFileResultsCount > 0) && (numoftransactions > 0))
 								{
-									_bwTreeview.ReportProgress(Convert.ToInt32(Convert.ToDecimal(Fcount) / Convert.ToDecimal(numoftransactions) * 100));
+									_bwTreeview.ReportProgress(Convert.ToInt32(Convert.ToDecimal(_exportFileResultsCount) / Convert.ToDecimal(numoftransactions) * 100));
 								}
 								Thread.Sleep(100);
 							}
 							// Walks backwards so removals do not shift indexes still to be
 							// checked.
-							for (int i = Tlist.Count - 1; i >= 0; i--)
+							for (int i = _exportThreads.Count - 1; i >= 0; i--)
 							{
 								try
 								{
-									if (Tlist[i].ThreadState == ThreadState.Stopped)
+									if (_exportThreads[i].ThreadState == ThreadState.Stopped)
 									{
-										Tlist.Remove(Tlist[i]);
+										_exportThreads.Remove(_exportThreads[i]);
 									}
 								}
 								catch (Exception ex)
@@ -729,24 +725,25 @@ namespace PeltaRo
 						}
 						bool alldone = true;
 
-						// Polls every 500 ms until every tracked thread has stopped, so Iresults
-						// and Failedresults are complete before they are read.
+						// Polls every 500 ms until every tracked thread has stopped, so
+						// _exportFileResultsDone and Failedresults are complete before they are
+						// read.
 						while (alldone)
 						{
 							if (_bwTreeview.CancellationPending)
 							{
-								lock (_locker) Projectslist.Clear();
+								lock (_locker) _exportQueue.Clear();
 							}
 							else
 							{
-								if ((Fcount > 0) && (numoftransactions > 0))
+								if ((_exportFileResultsCount > 0) && (numoftransactions > 0))
 								{
-									_bwTreeview.ReportProgress(Convert.ToInt32(Convert.ToDecimal(Fcount) / Convert.ToDecimal(numoftransactions) * 100));
+									_bwTreeview.ReportProgress(Convert.ToInt32(Convert.ToDecimal(_exportFileResultsCount) / Convert.ToDecimal(numoftransactions) * 100));
 								}
 							}
 							Thread.Sleep(500);
 							bool tfound = false;
-							foreach (var ty in Tlist)
+							foreach (var ty in _exportThreads)
 							{
 								try
 								{
@@ -796,7 +793,7 @@ namespace PeltaRo
 								foreach (var tempitem in Failedresults)
 								{
 									var tpa = tempitem;
-									Projectslist.Enqueue(tpa);
+									_exportQueue.Enqueue(tpa);
 								}
 								Failedresults.Clear();
 
@@ -819,16 +816,16 @@ namespace PeltaRo
 					{
 						_partyResults.Clear();
 						_exportFileResults.Clear();
-						Iresults.Clear();
-						Fcount = 0;
-						Projectslist.Clear();
+						_exportFileResultsDone.Clear();
+						_exportFileResultsCount = 0;
+						_exportQueue.Clear();
 						Failedresults.Clear();
 						e.Result = "Error! Please try again.";
 
 					}
 					_tv = new TreeView { Dock = DockStyle.Fill, CheckBoxes = true };
 
-					foreach (var tempitem in Iresults)
+					foreach (var tempitem in _exportFileResultsDone)
 					{
 						var tpa = tempitem;
 						ExportFileResponse eresponse = tpa.Erportresult;
