@@ -12,6 +12,6 @@ namespace PeltaRo
         public string Type { get; set; }
         public string Address { get; set; }
         public string CityStateZip { get; set; }
-        public ExportFileResponse Erportresult { get; set; }
+        public ExportFileResponse ExportResult { get; set; }
     }
 }

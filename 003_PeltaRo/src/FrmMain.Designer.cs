@@ -100,7 +100,7 @@ namespace PeltaRo
             this.linkLabelCheckAll = new System.Windows.Forms.LinkLabel();
             this.linkLabelUnCheckAll = new System.Windows.Forms.LinkLabel();
             this.panel5 = new System.Windows.Forms.Panel();
-            this.lbltreeviespecerentdone = new System.Windows.Forms.Label();
+            this.lbltreeviewpercentdone = new System.Windows.Forms.Label();
             this.pictureBox3 = new System.Windows.Forms.PictureBox();
             this.header3 = new Gui.Wizard.Header();
             this.panel1 = new System.Windows.Forms.Panel();
@@ -829,19 +829,19 @@ namespace PeltaRo
             // 
             // panel5
             // 
-            this.panel5.Controls.Add(this.lbltreeviespecerentdone);
+            this.panel5.Controls.Add(this.lbltreeviewpercentdone);
             this.panel5.Controls.Add(this.pictureBox3);
             this.panel5.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel5.Name = "panel5";
             this.panel5.Paint += new System.Windows.Forms.PaintEventHandler(this.Panel5Paint);
             // 
-            // lbltreeviespecerentdone
+            // lbltreeviewpercentdone
             // 
-            this.lbltreeviespecerentdone.Location = new System.Drawing.Point(365, 150);
-            this.lbltreeviespecerentdone.Size = new System.Drawing.Size(40, 16);
-            this.lbltreeviespecerentdone.Text = "0%";
-            this.lbltreeviespecerentdone.Visible = false;
-            this.lbltreeviespecerentdone.Name = "lbltreeviespecerentdone";
+            this.lbltreeviewpercentdone.Location = new System.Drawing.Point(365, 150);
+            this.lbltreeviewpercentdone.Size = new System.Drawing.Size(40, 16);
+            this.lbltreeviewpercentdone.Text = "0%";
+            this.lbltreeviewpercentdone.Visible = false;
+            this.lbltreeviewpercentdone.Name = "lbltreeviewpercentdone";
             // 
             // pictureBox3
             // 

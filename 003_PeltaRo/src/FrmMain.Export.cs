@@ -288,7 +288,7 @@ namespace PeltaRo {
 			                            sb.Append("<table width=100% border=0>");
 
 			                            TreeNode nodeactivitylist = tnparent.Nodes["Activities"];
-			                            sb.Append(nodeactivitylist != null && nodeactivitylist.Nodes.Count > 0 ? BuildActivitiylist(nodeactivitylist.Nodes, exportResults) : "<tr><td class=TDDivider >There are no activities for this transaction.</td></tr>");
+			                            sb.Append(nodeactivitylist != null && nodeactivitylist.Nodes.Count > 0 ? BuildActivitylist(nodeactivitylist.Nodes, exportResults) : "<tr><td class=TDDivider >There are no activities for this transaction.</td></tr>");
 
 
 			                            if (finished) break;
@@ -417,9 +417,9 @@ namespace PeltaRo {
 			                // The ISO is built from _tempSaveLocation. After the password step
 			                // this is already the folder that holds the archive.
 			                try {
-			                    var file = new IMAPI2.Interop.ISOHelper();
+			                    var isoHelper = new IMAPI2.Interop.ISOHelper();
 			                    // As with a save to disk, a failed password step leaves no image.
-			                    if (e.Result == null) file.CreateISOImage("CD_Export", _tempSaveLocation, _savepath);
+			                    if (e.Result == null) isoHelper.CreateISOImage("CD_Export", _tempSaveLocation, _savepath);
 			                } catch (Exception ex) {
 			                    Program.Debuglog("", ex);
 
@@ -612,11 +612,11 @@ namespace PeltaRo {
 								    // The burner receives top-level files and folders separately,
 								    // so the disc mirrors the package root.
 								    string[] files = Directory.GetFiles(_tempSaveLocation);
-								    foreach (string fileofxml in files)
-								        frm.files.Add(fileofxml);
+								    foreach (string file in files)
+								        frm.files.Add(file);
 								    string[] directories = Directory.GetDirectories(_tempSaveLocation);
-								    foreach (string fileofxml in directories)
-								        frm.directories.Add(fileofxml);
+								    foreach (string directory in directories)
+								        frm.directories.Add(directory);
 
 								    // The burn dialog is expected to set BurnComplete on success,
 								    // and it is cleared before the dialog opens. It decides

@@ -65,7 +65,7 @@ namespace PeltaRo
 					textBoxPassword.KeyPress += TextBoxPasswordKeyPress;
 
 					Login.CloseFromNext += LoginCloseFromNext;
-					Search.CloseFromNext += Search_CloseFromNext;
+					Search.CloseFromNext += SearchCloseFromNext;
 					Search.CloseFromBack += SearchCloseFromBack;
 					wp_Search_Results.CloseFromNext += SearchResultsCloseFromNext;
 					wp_Search_Results.CloseFromBack += SearchResultsCloseFromBack;
@@ -204,8 +204,8 @@ namespace PeltaRo
 
 			// The percentage label sits at a fixed offset of 25 and 28 from the picture box's
 			// top-left corner, so it stays over the spinner when things are recentered.
-			lbltreeviespecerentdone.Location = new Point(pictureBox3.Location.X + 25, pictureBox3.Location.Y + 28);
-			lbltreeviespecerentdone.BringToFront();
+			lbltreeviewpercentdone.Location = new Point(pictureBox3.Location.X + 25, pictureBox3.Location.Y + 28);
+			lbltreeviewpercentdone.BringToFront();
 
 			// These are centered on the whole form, not on panel5, so they are repositioned on
 			// every resize and repaint.

@@ -327,9 +327,9 @@ namespace PeltaRo
 							List<Flatteninfo> flattenInfolist = new List<Flatteninfo>();
 							if (n.Nodes.Count > 0)
 							{
-								int mmMod = 0;
+								int placeholderCount = 0;
 								var sbSubSection = new StringBuilder();
-								foreach (TreeNode mm in n.Nodes)
+								foreach (TreeNode placeholder in n.Nodes)
 								{
 									bool cancelDivider = false;
 									// This loop retries one document. "continue" downloads the
@@ -337,18 +337,18 @@ namespace PeltaRo
 									// moves on to the next document.
 									while (true)
 									{
-                                        TreeNode tn = mm;
+                                        TreeNode tn = placeholder;
 									    string locationFileName = string.Empty;
 										try
 										{
 											// Children that are not checked placeholders are
 											// skipped without any download.
-											if (mm.Tag.ToString() == "placeholder" && mm.Checked)
+											if (placeholder.Tag.ToString() == "placeholder" && placeholder.Checked)
 											{
 												Stream documentStream = null;
 												// The credentials are sent again with every document
 												// request.
-												ExportDocumentResponseParameters response = SCWServiceClient.ExportDocument(Program.Username, Program.Password, new Guid(mm.Name), out documentStream);
+												ExportDocumentResponseParameters response = SCWServiceClient.ExportDocument(Program.Username, Program.Password, new Guid(placeholder.Name), out documentStream);
 												// The document stream is disposed once the reply is handled.
 												using (documentStream)
 												if (response.Successful == true)
@@ -362,23 +362,23 @@ namespace PeltaRo
 														// documents gives 15, and row 2 of 4 gives 25, so
 														// the reported progress is 40.
 														int progress = Convert.ToInt32((Convert.ToDecimal(_totalDoctoDownloadDownloadedCount) / Convert.ToDecimal(_totalDoctoDownloadCount)) * 50);
-														int file = Convert.ToInt32((Convert.ToDecimal(row) / Convert.ToDecimal(rowcount)) * 50);
-														_bwExport.ReportProgress(progress + file);
+														int fileProgress = Convert.ToInt32((Convert.ToDecimal(row) / Convert.ToDecimal(rowcount)) * 50);
+														_bwExport.ReportProgress(progress + fileProgress);
 													}
 
                                                     // FDF documents are not saved or linked. They are
                                                     // only recorded with the address and placeholder
                                                     // name, and they do not add to count.
                                                     if (response.Extension.ToLower() == ".fdf")
-                                                        FoundFdfList.Add("Address:" + address + " | Placeholder:" + mm.Text);
+                                                        FoundFdfList.Add("Address:" + address + " | Placeholder:" + placeholder.Text);
                                                     else
                                                     {
-                                                        byte[] results = MyExtensions.ReadFully(documentStream);
+                                                        byte[] bytes = MyExtensions.ReadFully(documentStream);
                                                         var rgx = new System.Text.RegularExpressions.Regex("[^a-zA-Z0-9 -]");
                                                         // Strips every character except letters, digits,
                                                         // spaces and hyphens, including dots. The server's
                                                         // extension is added back afterwards.
-                                                        string docName = rgx.Replace((PathValidation.CleanFileName(mm.Text).Replace("'", "")).Replace("  ", " "), "");
+                                                        string docName = rgx.Replace((PathValidation.CleanFileName(placeholder.Text).Replace("'", "")).Replace("  ", " "), "");
 
                                                         int count2 = 2;
                                                         // Each clash adds another suffix to the name built
@@ -394,19 +394,19 @@ namespace PeltaRo
                                                         // CreateNew throws if the file appeared after the
                                                         // existence check. The handler below then deletes
                                                         // nothing of ours and offers a retry.
-                                                        using (var fStreamFirstPdf = new FileStream(locationFileName, FileMode.CreateNew, FileAccess.Write, FileShare.None))
-                                                            fStreamFirstPdf.Write(results, 0, results.Length);
+                                                        using (var fs = new FileStream(locationFileName, FileMode.CreateNew, FileAccess.Write, FileShare.None))
+                                                            fs.Write(bytes, 0, bytes.Length);
 
-                                                        sbSubSection.Append("<tr><td class=TDDoc><img src=Images/paperclip.gif class=imgpaperclip />&nbsp;<a class=doclink href='" + WebUtility.HtmlEncode(docName + response.Extension) + "' >" + WebUtility.HtmlEncode(mm.Text) + "</a></td></tr>");
+                                                        sbSubSection.Append("<tr><td class=TDDoc><img src=Images/paperclip.gif class=imgpaperclip />&nbsp;<a class=doclink href='" + WebUtility.HtmlEncode(docName + response.Extension) + "' >" + WebUtility.HtmlEncode(placeholder.Text) + "</a></td></tr>");
                                                         // count totals saved documents across all dividers.
                                                         // It decides between the "no documents" message and
                                                         // the merge.
                                                         count++;
                                                         var info = new Flatteninfo
                                                                        {
-                                                                           DownloadSuccessfull = true,
+                                                                           DownloadSuccessful = true,
                                                                            FileSaveLocation = locationFileName,
-                                                                           PlaceHolderName = mm.Text,
+                                                                           PlaceHolderName = placeholder.Text,
                                                                            FileExt = response.Extension.ToLower(),
                                                                            DividerName = n.Text
                                                                        };
@@ -418,7 +418,7 @@ namespace PeltaRo
 												// without an exception, whether the server reported
 												// success or not. This is why a divider header can
 												// appear with no links under it.
-												mmMod++;
+												placeholderCount++;
 											}
 											break;
 										}
@@ -448,7 +448,7 @@ namespace PeltaRo
 									}
 									if (cancelDivider) break;
 								}
-								if (mmMod > 0)
+								if (placeholderCount > 0)
 								{
 									// The divider header is written together with its rows only
 									// after all its children are processed, so a skipped divider
@@ -490,24 +490,24 @@ namespace PeltaRo
 						sb = new StringBuilder();
                         var flattenPdfCreator = new FlattenPDFCreator();
 						Stream flattenStream = flattenPdfCreator.FlattenDocsIntoSinglePDF(flattenInfo, true, address);
-						byte[] results = MyExtensions.ReadFully(flattenStream);
+						byte[] bytes = MyExtensions.ReadFully(flattenStream);
 						flattenStream.Dispose();
 						var rgx = new System.Text.RegularExpressions.Regex("[^a-zA-Z0-9 -]");
 						string docName = rgx.Replace((PathValidation.CleanFileName(address + " Documents").Replace("'", "")).Replace("  ", " "), ""); 
 						string fileLocationName = location + "\\" + docName + ".pdf";
-						int dockName = 2;
+						int count2 = 2;
 						// A clash numbers the merged file, e.g. "Main St Documents - 2.pdf", then
 						// "- 3".
 						while (File.Exists(fileLocationName))
 						{
-							fileLocationName = location + "\\" + docName + " - " + dockName + ".pdf";
-							dockName++;
+							fileLocationName = location + "\\" + docName + " - " + count2 + ".pdf";
+							count2++;
 						}
 
 						using (var fs = new FileStream(fileLocationName, FileMode.CreateNew, FileAccess.Write, FileShare.None))
-							fs.Write(results, 0, results.Length);
-                        var zipFileInfos = new FileInfo(fileLocationName);
-						sb.Append("<tr><td class=TDDivider>Documents</td></tr><tr><td class=TDDoc><img src=Images/paperclip.gif class=imgpaperclip />&nbsp;<a class=doclink href='" + WebUtility.HtmlEncode(zipFileInfos.Name) + "'>" + WebUtility.HtmlEncode(PathValidation.CleanFileName(address + " Documents").Replace("'", "").Replace("  ", " ")) + "</a></td></tr>");
+							fs.Write(bytes, 0, bytes.Length);
+                        var pdfFileInfo = new FileInfo(fileLocationName);
+						sb.Append("<tr><td class=TDDivider>Documents</td></tr><tr><td class=TDDoc><img src=Images/paperclip.gif class=imgpaperclip />&nbsp;<a class=doclink href='" + WebUtility.HtmlEncode(pdfFileInfo.Name) + "'>" + WebUtility.HtmlEncode(PathValidation.CleanFileName(address + " Documents").Replace("'", "").Replace("  ", " ")) + "</a></td></tr>");
 					}
 					catch(Exception ex)
 					{
@@ -535,7 +535,7 @@ namespace PeltaRo
 		/// Returns the rows for the checked activity nodes, with a header row only when at least
 		/// one activity matched. Returns empty when any input is null.
 		/// </summary>
-		private string BuildActivitiylist(TreeNodeCollection node, ExportFileResponse response)
+		private string BuildActivitylist(TreeNodeCollection node, ExportFileResponse response)
 		{
 			try
 			{

@@ -253,7 +253,7 @@ namespace PeltaRo
 		}
 		#endregion
 
-		private void Search_CloseFromNext(object sender, Gui.Wizard.PageEventArgs e)
+		private void SearchCloseFromNext(object sender, Gui.Wizard.PageEventArgs e)
 		{
 			try
 			{
@@ -504,8 +504,8 @@ namespace PeltaRo
 					_getdataGridViewSearchResultsSelectedRows = dataGridView_SearchResults.SelectedRows;
 
 					pictureBox3.Visible = true;
-					lbltreeviespecerentdone.Visible = true;
-					lbltreeviespecerentdone.Text = "0%";
+					lbltreeviewpercentdone.Visible = true;
+					lbltreeviewpercentdone.Text = "0%";
 					wizard1.NextEnabled = false;
 
 					if (!_bwTreeview.IsBusy)
@@ -578,12 +578,12 @@ namespace PeltaRo
 
 					// Only a Success status counts. A null response or any other status puts the
 					// item in Failedresults for the retry prompt.
-					tpe.Erportresult = SCWServiceClient.ExportFile(Program.Username, Program.Password, new Guid(tpe.Fileid), null, true, true, true, true, false, 0);
-					if ((tpe.Erportresult != null) && (tpe.Erportresult.Status == ServiceStatus.Success))
+					tpe.ExportResult = SCWServiceClient.ExportFile(Program.Username, Program.Password, new Guid(tpe.Fileid), null, true, true, true, true, false, 0);
+					if ((tpe.ExportResult != null) && (tpe.ExportResult.Status == ServiceStatus.Success))
 					{
 						// A fresh object is stored, so re-queued failed items are not the ones in
 						// _exportFileResultsDone.
-						var newobj = new ExportFileResults() { Address = tpe.Address, CityStateZip = tpe.CityStateZip, Type = tpe.Type, Erportresult = tpe.Erportresult, Fileid = tpe.Fileid };
+						var newobj = new ExportFileResults() { Address = tpe.Address, CityStateZip = tpe.CityStateZip, Type = tpe.Type, ExportResult = tpe.ExportResult, Fileid = tpe.Fileid };
 						lock (_locker)
 						{
 							_exportFileResultsDone.Add(newobj);
@@ -636,14 +636,14 @@ namespace PeltaRo
 					int numoftransactions = _getdataGridViewSearchResultsSelectedRows.Count;
 					int currentCount = 0;
 
-					foreach (DataGridViewRow var in _getdataGridViewSearchResultsSelectedRows)
+					foreach (DataGridViewRow row in _getdataGridViewSearchResultsSelectedRows)
 					{
 						var newobj = new ExportFileResults
 						{
-							Address = var.Cells["Address"].Value.ToString(),
-							CityStateZip = var.Cells["CityStateZip"].Value.ToString(),
-							Type = var.Cells["type"].Value.ToString(),
-							Fileid = var.Cells["FileID"].Value.ToString()
+							Address = row.Cells["Address"].Value.ToString(),
+							CityStateZip = row.Cells["CityStateZip"].Value.ToString(),
+							Type = row.Cells["type"].Value.ToString(),
+							Fileid = row.Cells["FileID"].Value.ToString()
 						};
 						_exportQueue.Enqueue(newobj);
 					}
@@ -772,8 +772,8 @@ namespace PeltaRo
 								failedsb.Append("FileId: " + tpa.Fileid + "\r\n");
 								try
 								{
-									if (tpa.Erportresult.Errors.Any())
-										failedsb.Append("Error: " + tpa.Erportresult.Errors[0].Message + "\r\n");
+									if (tpa.ExportResult.Errors.Any())
+										failedsb.Append("Error: " + tpa.ExportResult.Errors[0].Message + "\r\n");
 								}
 								catch (Exception ex)
 								{
@@ -828,7 +828,7 @@ namespace PeltaRo
 					foreach (var tempitem in _exportFileResultsDone)
 					{
 						var tpa = tempitem;
-						ExportFileResponse eresponse = tpa.Erportresult;
+						ExportFileResponse eresponse = tpa.ExportResult;
 
 						// The node key is the file id, and Tag marks the node kind for later use.
 						TreeNode fileidtreeNode = _tv.Nodes.Add(tpa.Fileid, tpa.Address + " " + tpa.CityStateZip + @" - " + tpa.Type);
@@ -976,7 +976,7 @@ namespace PeltaRo
 			try
 			{
 				if (e != null)
-					lbltreeviespecerentdone.Text = e.ProgressPercentage + @"%";
+					lbltreeviewpercentdone.Text = e.ProgressPercentage + @"%";
 			}
 			catch (Exception ex)
 			{

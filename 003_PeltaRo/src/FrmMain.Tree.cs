@@ -20,7 +20,7 @@ namespace PeltaRo
             try
             {
                 pictureBox3.Visible = false;
-                lbltreeviespecerentdone.Visible = false;
+                lbltreeviewpercentdone.Visible = false;
                 // Once the user has cancelled, the worker result is dropped and the wizard buttons
                 // stay as they are, so nothing below runs.
                 if (_canceled) return;
@@ -176,8 +176,8 @@ namespace PeltaRo
             {
                 // Only the top-level nodes are tested. TvAfterCheck checks every ancestor of a
                 // checked node, so any checked node anywhere leaves its root checked.
-                bool flag = _tv.Nodes.Cast<TreeNode>().Any(tn => tn.Checked);
-                if (flag) return;
+                bool anyChecked = _tv.Nodes.Cast<TreeNode>().Any(tn => tn.Checked);
+                if (anyChecked) return;
                 MessageBox.Show(@"You Must Select At Least One Transaction to Export!", @"Error",
                                 MessageBoxButtons.OK, MessageBoxIcon.Error);
                 // Setting e.Page back to this page keeps the wizard from advancing while nothing
@@ -224,7 +224,7 @@ namespace PeltaRo
             foreach (TreeNode node in nodes)
             {
                 node.Checked = true;
-                PrintRecursive(node, true);
+                CheckRecursive(node, true);
             }
         }
         private void LinkLabelUnCheckAllLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -233,18 +233,18 @@ namespace PeltaRo
             foreach (TreeNode node in nodes)
             {
                 node.Checked = false;
-                PrintRecursive(node, false);
+                CheckRecursive(node, false);
             }
         }
         /// <summary>
-        /// Sets every descendant of treeNode to ischecked, depth first. It prints nothing.
+        /// Sets every descendant of treeNode to ischecked, depth first.
         /// </summary>
-        private void PrintRecursive(TreeNode treeNode, bool ischecked)
+        private void CheckRecursive(TreeNode treeNode, bool ischecked)
         {
             foreach (TreeNode tn in treeNode.Nodes)
             {
                 tn.Checked = ischecked;
-                PrintRecursive(tn, ischecked);
+                CheckRecursive(tn, ischecked);
             }
         }
         private void CreatePaint(object sender, PaintEventArgs e)
@@ -267,7 +267,7 @@ namespace PeltaRo
                 label18.ForeColor = Color.Black;
                 try
                 {
-                    bool flag2 = true;
+                    bool startExport = true;
                     pictureBox4.Visible = true;
                     lblcompilepercentdone.Visible = true;
                     lblcompilepercentdone.Text = "0%";
@@ -285,7 +285,7 @@ namespace PeltaRo
                             // On cancel the wizard stays on this page and the export is not
                             // started.
                             e.Page = create;
-                            flag2 = false;
+                            startExport = false;
                             rdoSavetoDisk.Checked = true;
                         }
                         // The path is assigned even after a cancel. Selecting a folder overwrites
@@ -294,7 +294,7 @@ namespace PeltaRo
                     }
                     if (radioButtonCreateISO.Checked)
                     {
-                        var isoPackageDiaglog = new SaveFileDialog()
+                        var isoPackageDialog = new SaveFileDialog()
                                                     {
                                                         Title = @"Chose a location to save the CD package.",
                                                         DefaultExt = ".iso",
@@ -303,17 +303,17 @@ namespace PeltaRo
 
                         // Rdo options are not mutually exclusive in this code. If both the folder
                         // and ISO options are checked, the ISO file name replaces the folder path.
-                        if (isoPackageDiaglog.ShowDialog() == DialogResult.Cancel)
+                        if (isoPackageDialog.ShowDialog() == DialogResult.Cancel)
                         {
                             e.Page = create;
-                            flag2 = false;
+                            startExport = false;
                             radioButtonCreateISO.Checked = true;
                         }
-                        _savepath = isoPackageDiaglog.FileName;
+                        _savepath = isoPackageDialog.FileName;
                     }
                     // IsBusy stops a second export from starting while one is still running. The
                     // Back and Next buttons are disabled until the worker reports back.
-                    if (flag2 && !_bwExport.IsBusy)
+                    if (startExport && !_bwExport.IsBusy)
                     {
                         _bwExport.RunWorkerAsync("Hello to worker");
                         wizard1.btnBack.Enabled = false;

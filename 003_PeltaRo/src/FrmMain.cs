@@ -64,7 +64,7 @@ namespace PeltaRo
         private Panel panel8;
         private Label lblcdcomplete;
         private Label lblcompilepercentdone;
-        private Label lbltreeviespecerentdone;
+        private Label lbltreeviewpercentdone;
         private ContextMenuStrip contextMenuStrip1;
         private ToolStripMenuItem deleteToolStripMenuItem;
         private ToolStripMenuItem editToolStripMenuItem;

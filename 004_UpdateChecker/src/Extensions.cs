@@ -41,7 +41,7 @@ namespace UpdateChecker
             }
         }
 
-        public static bool? ToboolSafe(this object value)
+        public static bool? ToBoolSafe(this object value)
         {
             try
             {

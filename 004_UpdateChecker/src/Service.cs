@@ -46,7 +46,7 @@ namespace UpdateChecker
                 info.CurrentVersion = Extensions.ToStringSafe(app.Dictionary["CurrentVersion"]);
                 info.DateCreated = Extensions.ToDateSafe(app.Dictionary["DateCreated"]);
                 info.Info = Extensions.ToStringSafe(app.Dictionary["Info"]);
-                info.InfoIsHtml = Extensions.ToboolSafe(app.Dictionary["InfoIsHtml"]);
+                info.InfoIsHtml = Extensions.ToBoolSafe(app.Dictionary["InfoIsHtml"]);
                 info.ItemId = Extensions.ToIntSafe(app.Dictionary["ItemId"]);
                 info.LastModifiedDate = Extensions.ToDateSafe(app.Dictionary["LastModifiedDate"]);
                 info.MinVersion = Extensions.ToStringSafe(app.Dictionary["MinVersion"]);
@@ -97,7 +97,7 @@ namespace UpdateChecker
                 info.CurrentVersion = Extensions.ToStringSafe(app.Dictionary["CurrentVersion"]);
                 info.DateCreated = Extensions.ToDateSafe(app.Dictionary["DateCreated"]);
                 info.Info = Extensions.ToStringSafe(app.Dictionary["Info"]);
-                info.InfoIsHtml = Extensions.ToboolSafe(app.Dictionary["InfoIsHtml"]);
+                info.InfoIsHtml = Extensions.ToBoolSafe(app.Dictionary["InfoIsHtml"]);
                 info.ItemId = Extensions.ToIntSafe(app.Dictionary["ItemId"]);
                 info.LastModifiedDate = Extensions.ToDateSafe(app.Dictionary["LastModifiedDate"]);
                 info.MinVersion = Extensions.ToStringSafe(app.Dictionary["MinVersion"]);
@@ -149,7 +149,7 @@ namespace UpdateChecker
                 info.CurrentVersion = Extensions.ToStringSafe(app.Dictionary["CurrentVersion"]);
                 info.DateCreated = Extensions.ToDateSafe(app.Dictionary["DateCreated"]);
                 info.Info = Extensions.ToStringSafe(app.Dictionary["Info"]);
-                info.InfoIsHtml = Extensions.ToboolSafe(app.Dictionary["InfoIsHtml"]);
+                info.InfoIsHtml = Extensions.ToBoolSafe(app.Dictionary["InfoIsHtml"]);
                 info.ItemId = Extensions.ToIntSafe(app.Dictionary["ItemId"]);
                 info.LastModifiedDate = Extensions.ToDateSafe(app.Dictionary["LastModifiedDate"]);
                 info.MinVersion = Extensions.ToStringSafe(app.Dictionary["MinVersion"]);

@@ -66,7 +66,7 @@ namespace PeltaRo.Tests
             Func<string, string, bool, Flatteninfo> doc = (divider, file, ok) => new Flatteninfo
             {
                 DividerName = divider, PlaceHolderName = file, FileSaveLocation = Path.Combine(documents, file),
-                FileExt = Path.GetExtension(file), DownloadSuccessfull = ok
+                FileExt = Path.GetExtension(file), DownloadSuccessful = ok
             };
             var dividers = new Dictionary<string, List<Flatteninfo>>
             {

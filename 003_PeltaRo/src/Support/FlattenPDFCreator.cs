@@ -23,7 +23,7 @@ namespace PeltaRo.Support
             foreach (var divider in dividers.Values)
             {
                 PdfOutline dividerOutline = null;
-                foreach (var doc in divider.Where(d => d.DownloadSuccessfull && d.FileExt == ".pdf"))
+                foreach (var doc in divider.Where(d => d.DownloadSuccessful && d.FileExt == ".pdf"))
                 {
                     var first = merged.PageCount;
                     using (var source = PdfReader.Open(doc.FileSaveLocation, PdfDocumentOpenMode.Import))

@@ -5,7 +5,7 @@ namespace PeltaRo.Support
     /// </summary>
     public class Flatteninfo
     {
-        public bool DownloadSuccessfull { get; set; }
+        public bool DownloadSuccessful { get; set; }
         public string FileSaveLocation { get; set; }
         public string PlaceHolderName { get; set; }
         public string FileExt { get; set; }
