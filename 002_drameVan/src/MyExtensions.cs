@@ -191,8 +191,7 @@ namespace drameVan
         {
             // Each single quote is doubled and the outer whitespace is trimmed. For example, "
             // O'Neil " becomes "O''Neil". A null value gives an empty string.
-            var safevalue = ToStringSafe(value).Replace("'", "''").Trim();
-            return safevalue;
+            return ToStringSafe(value).Replace("'", "''").Trim();
         }
 
         public static bool IsInt(this object value)
@@ -519,15 +518,13 @@ namespace drameVan
         {
             // Bytes are produced with UTF-8. DecodeFrom64 uses UTF-8 too, so the pair round-trips.
             byte[] toEncodeAsBytes = Encoding.UTF8.GetBytes(toEncode);
-            string returnValue = Convert.ToBase64String(toEncodeAsBytes);
-            return returnValue;
+            return Convert.ToBase64String(toEncodeAsBytes);
         }
 
         public static string DecodeFrom64(this string encodedData)
         {
             byte[] encodedDataAsBytes = Convert.FromBase64String(encodedData);
-            string returnValue = Encoding.UTF8.GetString(encodedDataAsBytes);
-            return returnValue;
+            return Encoding.UTF8.GetString(encodedDataAsBytes);
         }
 
         public static bool IsValidXml(this string value)

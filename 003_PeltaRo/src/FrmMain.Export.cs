@@ -102,7 +102,6 @@ namespace PeltaRo {
 			                        Directory.CreateDirectory(tempsavelocation);
 			                    }
 
-			                    TreeNode tn1 = tnparent;
 			                    if (tnparent.Checked) {
 			                        itemcompcount++;
 			                        int downloadedBefore = _totalDoctoDownloadDownloadedCount;
@@ -335,7 +334,7 @@ namespace PeltaRo {
 			                            // The dialog returns "1" to retry this file, "2" to skip
 			                            // it (its folder is deleted and the export goes on) or "3"
 			                            // to stop the whole export.
-			                            string results = ErrorMessageBox.ShowBox("There was a error compiling " + tn1.Text + ". Choose from the options below.", "Error Creating Transaction", ex);
+			                            string results = ErrorMessageBox.ShowBox("There was a error compiling " + tnparent.Text + ". Choose from the options below.", "Error Creating Transaction", ex);
 			                            Enableform(true);
 
 			                            // Retry deletes the partly written folder first, so the

@@ -148,9 +148,9 @@ namespace PeltaRo
 
 		private void FrmMainKeyDown(object sender, KeyEventArgs e)
 		{
-			// KeyCode is compared as text, so "E" matches Keys.E. Alt+E opens the error log even
-			// when the log is empty, unlike the double-click on the login label.
-			if (e.Alt && e.KeyCode + "" == "E")
+			// Alt+E opens the error log even when the log is empty, unlike the double-click on the
+			// login label.
+			if (e.Alt && e.KeyCode == Keys.E)
 			{
 				try
 				{
@@ -183,7 +183,7 @@ namespace PeltaRo
 
 		private void SettingsKeyDown(object sender, KeyEventArgs e)
 		{
-			if (e.Alt && e.KeyCode + "" == "A")
+			if (e.Alt && e.KeyCode == Keys.A)
 			{
 				// Alt+A turns off KeyPreview, so form-level key handling stops and this only
 				// happens once per session; after that, only the text-import button stays visible.
@@ -409,9 +409,9 @@ namespace PeltaRo
 		{
 			try
 			{
-				// 13 is the Enter key. Any other key (or Enter with a box still empty) turns Next
-				// off, so changing a credential after a successful login means logging in again.
-				if (e.KeyChar == 13 && textBoxPassword.Text != "" && textBoxUserName.Text != "") //enter key
+				// Any key but Enter (or Enter with a box still empty) turns Next off, so changing a
+				// credential after a successful login means logging in again.
+				if (e.KeyChar == (char)Keys.Enter && textBoxPassword.Text != "" && textBoxUserName.Text != "")
 				{
 					bntlogin.PerformClick();
 				}
@@ -438,7 +438,7 @@ namespace PeltaRo
 		{
 			try
 			{
-				if (e.KeyChar == 13 && textBoxPassword.Text != "" && textBoxUserName.Text != "") //enter key
+				if (e.KeyChar == (char)Keys.Enter && textBoxPassword.Text != "" && textBoxUserName.Text != "")
 				{
 					bntlogin.PerformClick();
 				}
@@ -525,8 +525,7 @@ namespace PeltaRo
 				// This is a plain TCP connect to port 443 on the service host. Any failure,
 				// including DNS or a timeout, is reported as a connection problem, and no attempt
 				// is counted.
-				var scweb = ConnectionExists("tm.integration-service.example");
-				if (!scweb)
+				if (!ConnectionExists("tm.integration-service.example"))
 				{
 					// This throw is outside the inner try, so it reaches RunWorkerCompleted as
 					// e.Error and shows up as a "Worker exception" box instead of the red login

@@ -337,7 +337,6 @@ namespace PeltaRo
 									// moves on to the next document.
 									while (true)
 									{
-                                        TreeNode tn = placeholder;
 									    string locationFileName = string.Empty;
 										try
 										{
@@ -427,7 +426,7 @@ namespace PeltaRo
 										{
 											Program.Debuglog("", ex);
 											Enableform(false);
-											string msgdlg = ErrorMessageBox.ShowBox("There was a error including document " + tn.Text + ". Choose from the options below.", "Error Including Document", ex);
+											string msgdlg = ErrorMessageBox.ShowBox("There was a error including document " + placeholder.Text + ". Choose from the options below.", "Error Including Document", ex);
 											Enableform(true);
 											// Choice "1" deletes any partly written file and
 											// retries. Choice "2" deletes it and skips the

@@ -444,7 +444,7 @@ namespace PeltaRo
 			// Lines holding only whitespace are skipped rather than read as records of empty
 			// fields.
 			if (e.RecordLine.Trim().Length < 1)
-				((BeforeReadEventArgs<object>)e).SkipThisRecord = true;
+				e.SkipThisRecord = true;
 		}
 
 		/// <summary>
@@ -765,9 +765,8 @@ namespace PeltaRo
 						if (Failedresults.Count > 0) //make a list of the failures
 						{
 							var failedsb = new StringBuilder();
-							foreach (var tempitem in Failedresults)
+							foreach (var tpa in Failedresults)
 							{
-								var tpa = tempitem;
 								failedsb.Append("File: " + tpa.Address + " " + tpa.CityStateZip + "\r\n");
 								failedsb.Append("FileId: " + tpa.Fileid + "\r\n");
 								try
@@ -790,9 +789,8 @@ namespace PeltaRo
 
 							if (doWithFailed.Equals("1"))
 							{
-								foreach (var tempitem in Failedresults)
+								foreach (var tpa in Failedresults)
 								{
-									var tpa = tempitem;
 									_exportQueue.Enqueue(tpa);
 								}
 								Failedresults.Clear();
@@ -825,9 +823,8 @@ namespace PeltaRo
 					}
 					_tv = new TreeView { Dock = DockStyle.Fill, CheckBoxes = true };
 
-					foreach (var tempitem in _exportFileResultsDone)
+					foreach (var tpa in _exportFileResultsDone)
 					{
-						var tpa = tempitem;
 						ExportFileResponse eresponse = tpa.ExportResult;
 
 						// The node key is the file id, and Tag marks the node kind for later use.

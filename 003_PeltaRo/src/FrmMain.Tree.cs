@@ -220,8 +220,7 @@ namespace PeltaRo
         /// </summary>
         private void LinkLabelCheckAllLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            var nodes = _tv.Nodes;
-            foreach (TreeNode node in nodes)
+            foreach (TreeNode node in _tv.Nodes)
             {
                 node.Checked = true;
                 CheckRecursive(node, true);
@@ -229,8 +228,7 @@ namespace PeltaRo
         }
         private void LinkLabelUnCheckAllLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            var nodes = _tv.Nodes;
-            foreach (TreeNode node in nodes)
+            foreach (TreeNode node in _tv.Nodes)
             {
                 node.Checked = false;
                 CheckRecursive(node, false);

@@ -24,7 +24,7 @@ namespace WebServices
 			string username, 
 			string password, 
 			bool ignoreCertErrors = false, 
-			int maxItemsInObjectGraph = 0x7fffffff,
+			int maxItemsInObjectGraph = int.MaxValue,
 			string endpoint = "https://services.example/WebServices.svc")
 		{
 			try
@@ -80,7 +80,7 @@ namespace WebServices
 			    }
 
 			    // These settings apply per operation and cannot be made on the binding. The
-			    // default of 0x7fffffff (int.MaxValue) lifts the serializer's object count limit.
+			    // default of int.MaxValue lifts the serializer's object count limit.
 			    foreach (OperationDescription mOp in client.Endpoint.Contract.Operations)
 			    {
 				    mOp.Behaviors.Find<DataContractSerializerOperationBehavior>().MaxItemsInObjectGraph =
@@ -104,7 +104,7 @@ namespace WebServices
 			string username, 
 			string password, 
 			bool ignoreCertErrors = false,
-			int maxItemsInObjectGraph = 0x7fffffff,
+			int maxItemsInObjectGraph = int.MaxValue,
 			string endpoint = "https://services.example/WebServices.svc/documents/mtom",
 			bool useStreamed = false)
 		{
