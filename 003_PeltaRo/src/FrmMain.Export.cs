@@ -68,7 +68,7 @@ namespace PeltaRo {
 			                .Where(tn => tn.Checked && tn.Tag.ToString() == "divider" && tn.Nodes.Count > 0)
 			                .SelectMany(tn => tn.Nodes.Cast<TreeNode>())
 			                .Count(node => node.Tag.ToString() == "placeholder" && node.Checked);
-			            // BuildDoclist presumably advances _totalDoctoDownloadDownloadedCount
+			            // BuildDoclist advances _totalDoctoDownloadDownloadedCount
 			            // against this total. Both are reset above so a rerun starts from zero.
 			            _totalDoctoDownloadCount = cdoctotal;
 
